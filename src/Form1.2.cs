@@ -8,6 +8,689 @@ namespace dorvero
 {
     public partial class Form1 :Form
     {
+        // -------------------------------------------------------------------
+        //                          start
+        // -------------------------------------------------------------------
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void saveTransientGUISelectionsToRegistry()
+        {
+
+        }
+
+        private void bbs()
+        {
+
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        // -------------------------------------------------------------------
+        //                          setup wizard
+        // -------------------------------------------------------------------
+
+        private void buttonRegister_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void billFirst_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
+        private void billCompany_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
+        private void billPhone_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
+        private void billEmail_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
+        private void billCompany_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxFQDN_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxIP_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxServer_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonTestFQDN_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonFQDN_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void linkLabel1_MouseClick(object sender, MouseEventArgs e)
+        {
+
+        }
+
+        private void buttonValidate_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxUser_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
+        private void textBoxPassword_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
+        private void buttonCheckPort_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonInstallData_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void installDataFolder_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void installDataFolder_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void numericUpDownRegistrationPort_ValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonInstallService_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonText_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void numericUpDownTestPort_ValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxTestFQDN_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxTestIP_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonFinishInstall_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+
+        }
+
+        private void timerServiceStatus_Tick(object sender, EventArgs e)
+        {
+
+        }
+
+        // -------------------------------------------------------------------
+        //                          dashboard: transfers, storage, export
+        // -------------------------------------------------------------------
+
+        private void refreshOverview()
+        {
+
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void timerRefresh_Tick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabControl2_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabControl2_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxActive_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxShowUpload_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxShowDownload_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void radioButtonAllTransfers_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void radioButtonBrand_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBoxBrand_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void listViewOverview_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+
+        }
+
+        private void listViewOverview_MouseClick(object sender, MouseEventArgs e)
+        {
+
+        }
+
+        private void listViewOverview_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxStatus_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void radioButtonBrand2_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBoxBrand1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void listViewStorage_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+
+        }
+
+        private void listViewStorage_MouseClick(object sender, MouseEventArgs e)
+        {
+
+        }
+
+        private void buttonExport_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonDocumentation_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // -------------------------------------------------------------------
+        //                          dashboard: history and connections
+        // -------------------------------------------------------------------
+
+        private void comboBoxClient_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void listViewHistoryOperation_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonBrowserSave_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonBrowserPrint_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void popUpMenuClickErrors(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBoxInterval_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxShowErrors_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxShowRejects_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxShowSuspicious_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxShowAccepts_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void listViewConnections_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+
+        }
+
+        // -------------------------------------------------------------------
+        //                          dashboard: accounts
+        // -------------------------------------------------------------------
+
+        private void comboBoxAccount2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBoxClient1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBoxStatusAccount_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBoxStatusComputer_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxGroup_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxComputerSelections_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveAccountSettings_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonDeleteAccount_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonDeleteAccountData_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonDeleteComputer_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonChangeFolder_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonRecoverEncryptionKey_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSupportTicket_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonEmail_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonRestoreData_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox1_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabControlAccountDetails_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        // -------------------------------------------------------------------
+        //                          settings
+        // -------------------------------------------------------------------
+
+        private void ButtonServiceCredentials_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonFTPRoot_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveBackupFolder_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveBackupFolder_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveBackupFolder_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveCC_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveCSV_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveCert_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveDB_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveService_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSaveSettings_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSave_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonServerTest_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonSignatureFile_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonTestEMail_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxAutoUpgrade_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxUseEMail_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void numericUpDownServerPort_ValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxBatchFile_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxBatchFile_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxCCBatchFile_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxCCBatchFile_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxCSVFile_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxCSVFile_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxDBFile_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxDBFile_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxFTPRoot_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxFTPRoot_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxServerFQDN_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxServiceCert_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxServiceCert_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxServiceLog_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxServiceLog_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxServicePassword_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        // -------------------------------------------------------------------
+        //                          pure UI events
+        // -------------------------------------------------------------------
+
+        private void label27_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void splitContainer1_Panel1_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void splitContainer2_Panel2_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void tabPageAbout_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageDashboard_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageInstall_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageManagementMonitor_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageOverview_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageSettingsEMail_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageSettingsLocal_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageSettingsServer_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageStorage_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPageUser_Click(object sender, EventArgs e)
+        {
+
+        }
+
         private void listViewErrors_MouseClick(object sender, MouseEventArgs e)
         {
 

@@ -40,6 +40,121 @@ namespace dorvero
         //                          restored form
         // -------------------------------------------------------------------
 
+        public evvodor_restoreform()
+        {
+            InitializeComponent();
+        }
+
+        unsafe private void loadRestoreHistoryChildren(long file_id, TreeNode node, inidbstruct* db, bool uncheck)
+        {
+
+        }
+
+        unsafe private void loadSortedRestoreHistoryDetails()
+        {
+
+        }
+
+        unsafe private void listViewRestoreSelections_Add(char* path, bool subfolders)
+        {
+
+        }
+
+        private void RefreshLog()
+        {
+
+        }
+
+        unsafe private void releaseResources()
+        {
+
+        }
+
+        private void buttonFolderCache_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonFolderRestore_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonRecoverEKey_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonRestore_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBoxRestoreDate_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void dateTimePickerRestore_ValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void evvodor_restoreform_FormClosed(object sender, FormClosedEventArgs e)
+        {
+
+        }
+
+        private void listRestore_ItemDrag(object sender, ItemDragEventArgs e)
+        {
+
+        }
+
+        private void listRestore_MouseClick(object sender, MouseEventArgs e)
+        {
+
+        }
+
+        private void listViewRestoreSelections_MouseClick(object sender, MouseEventArgs e)
+        {
+
+        }
+
+        private void textBoxCache_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxCache_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxFolderRestore_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBoxFolderRestore_Leave(object sender, EventArgs e)
+        {
+
+        }
+
+        private void treeViewRestoreFolder_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+
+        }
+
+        private void treeViewRestoreFolder_ItemDrag(object sender, ItemDragEventArgs e)
+        {
+
+        }
+
+        private void treeViewRestoreFolder_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+
+        }
+
         private void splitContainer1_Panel2_Paint(object sender, PaintEventArgs e)
         {
 
