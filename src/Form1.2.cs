@@ -41,6 +41,37 @@ namespace dorvero
         //                          setup wizard
         // -------------------------------------------------------------------
 
+        // true when the logon API accepts the account ("user" or "user@domain") and password
+        private bool testCredentials(string user, string password)
+        {
+            return false;
+        }
+
+        // runs the DNS, firewall and service tests on the name and public port; report tells each result
+        private bool runServerTests(string fqdn, int port, out string report)
+        {
+            report = "";
+            return false;
+        }
+
+        // runs sc.exe with the arguments and returns what it printed
+        private string scExec(string args)
+        {
+            return "";
+        }
+
+        // the service's state as sc.exe query tells it: RUNNING, STOPPED, ... or "" when not installed
+        private string serviceState()
+        {
+            return "";
+        }
+
+        // hands a URL or mailto: to the desktop's opener
+        private void openUrl(string url)
+        {
+
+        }
+
         private void buttonRegister_Click(object sender, EventArgs e)
         {
 
@@ -299,6 +330,18 @@ namespace dorvero
         //                          dashboard: history and connections
         // -------------------------------------------------------------------
 
+        // fills comboBoxClient with the clients (ACCOUNT/COMPUTER) of the account DB
+        private void loadHistory()
+        {
+
+        }
+
+        // lists the connections of the chosen interval and access boxes
+        private void loadConnections()
+        {
+
+        }
+
         private void comboBoxClient_SelectedIndexChanged(object sender, EventArgs e)
         {
 
@@ -357,6 +400,12 @@ namespace dorvero
         // -------------------------------------------------------------------
         //                          dashboard: accounts
         // -------------------------------------------------------------------
+
+        // fills comboBoxAccount2 with the accounts of the account DB
+        private void loadAccounts()
+        {
+
+        }
 
         private void comboBoxAccount2_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -446,6 +495,24 @@ namespace dorvero
         // -------------------------------------------------------------------
         //                          settings
         // -------------------------------------------------------------------
+
+        // fills every Settings field from the registry
+        private void loadSettings()
+        {
+
+        }
+
+        // writes every Settings field to the registry
+        private void saveSettings()
+        {
+
+        }
+
+        // sends a mail through the SMTP settings (From, CC and signature added); throws on failure
+        private void sendMail(string to, string subject, string body, string[] attachments)
+        {
+
+        }
 
         private void ButtonServiceCredentials_Click(object sender, EventArgs e)
         {

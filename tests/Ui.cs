@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace dorvero.Tests
+{
+    // Drives the forms as the program joins them: private handlers by name, controls by field name,
+    // message boxes answered from a timer so that no test hangs.
+    static class Ui
+    {
+        public static string Temp;
+
+        // a fresh registry under a temp folder, with the account DB and accounts folder in it
+        public static void Reset()
+        {
+            Temp = Path.Combine(Path.GetTempPath(), "dorvero-tests-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(Temp);
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\PeltaDor", false);
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                k.SetValue("DBFile", Path.Combine(Temp, "accounts.db"));
+                k.SetValue("AccountsFolder", Path.Combine(Temp, "accounts"));
+            }
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            MethodInfo m = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            try
+            {
+                return m.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        // runs a handler with (sender, EventArgs.Empty)
+        public static void Click(object target, string handler)
+        {
+            Call(target, handler, target, EventArgs.Empty);
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        // runs action; every message box it opens is answered with answer; returns their texts
+        public static List<string> Answer(DialogResult answer, Action action)
+        {
+            List<string> texts = new List<string>();
+            Timer t = new Timer();
+            t.Interval = 50;
+            t.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(OpenForms()))
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        texts.Add(MessageText(f));
+                        f.DialogResult = answer;
+                        f.Close();
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                t.Stop();
+                t.Dispose();
+            }
+            return texts;
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                yield return f;
+            }
+        }
+
+        static string MessageText(Form f)
+        {
+            FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return fi != null ? (string)fi.GetValue(f) : f.Text;
+        }
+
+        // lets queued window messages and timers run
+        public static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+    }
+}
