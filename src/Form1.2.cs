@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Net;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -17,24 +19,116 @@ namespace dorvero
             InitializeComponent();
         }
 
-        private void saveTransientGUISelectionsToRegistry()
+        // the dashboard's filter choices kept between runs, under their control names
+        private Control[] transientGUISelections()
         {
-
+            return new Control[] { numericUpDownRedDays, radioButtonAllTransfers, radioButtonLatestTransfers,
+                checkBoxShowUpload, checkBoxShowDownload, radioButtonBrand1, radioButtonGroup1, radioButtonBrand2, radioButtonGroup2,
+                checkBoxActiveStatus1, checkBoxBlockedStatus1, checkBoxOEMStatus1, checkBoxTestStatus1, checkBoxTrialStatus1, checkBoxInternalStatus1,
+                checkBoxActiveStatus, checkBoxBlockedStatus, checkBoxOEMStatus, checkBoxTestStatus, checkBoxTrialStatus, checkBoxInternalStatus,
+                comboBoxInterval, checkBoxShowErrors, checkBoxShowRejects, checkBoxShowSuspicious, checkBoxShowWarnings };
         }
 
+        private void saveTransientGUISelectionsToRegistry()
+        {
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regConsole))
+            {
+                if (WindowState == FormWindowState.Normal)
+                {
+                    k.SetValue("Left", Left);
+                    k.SetValue("Top", Top);
+                    k.SetValue("Width", Width);
+                    k.SetValue("Height", Height);
+                }
+                foreach (Control c in transientGUISelections())
+                {
+                    if (c is CheckBox) k.SetValue(c.Name, ((CheckBox)c).Checked ? 1 : 0);
+                    else if (c is RadioButton) k.SetValue(c.Name, ((RadioButton)c).Checked ? 1 : 0);
+                    else if (c is ComboBox) k.SetValue(c.Name, ((ComboBox)c).SelectedIndex);
+                    else k.SetValue(c.Name, (int)((NumericUpDown)c).Value);
+                }
+            }
+        }
+
+        // releases the timers and the other components when the form is disposed
         private void bbs()
         {
-
+            if (components != null)
+            {
+                components.Dispose();
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            // window and filter choices: all read first, since a restored value may save the others
+            Dictionary<string, int> saved = new Dictionary<string, int>();
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regConsole))
+            {
+                foreach (string name in k.GetValueNames())
+                {
+                    saved[name] = (int)k.GetValue(name);
+                }
+            }
+            if (saved.ContainsKey("Width"))
+            {
+                StartPosition = FormStartPosition.Manual;
+                SetBounds(saved["Left"], saved["Top"], saved["Width"], saved["Height"]);
+            }
+            foreach (Control c in transientGUISelections())
+            {
+                if (!saved.ContainsKey(c.Name)) continue;
+                if (c is CheckBox) ((CheckBox)c).Checked = saved[c.Name] != 0;
+                else if (c is RadioButton) ((RadioButton)c).Checked = saved[c.Name] != 0;
+                else if (c is ComboBox) ((ComboBox)c).SelectedIndex = saved[c.Name];
+                else ((NumericUpDown)c).Value = saved[c.Name];
+            }
 
+            loadSettings();
+            textBoxOS.Text = Environment.OSVersion.ToString();
+            textBoxServer.Text = Environment.MachineName;
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                try
+                {
+                    using (WebClient web = new WebClient())
+                    {
+                        textBoxIP.Text = web.DownloadString((string)k.GetValue("IPLookupURL", "https://peltador.example/ip")).Trim();
+                    }
+                }
+                catch (WebException)
+                {
+                    // no answer: the public IP stays unknown
+                }
+
+                // the first unfinished wizard page, or the Dashboard once setup is done
+                if (k.GetValue("RegistrationId") == null) tabControlMain.SelectedTab = tabPageRegister;
+                else if (k.GetValue("FQDN") == null) tabControlMain.SelectedTab = tabPageFQDN;
+                else if (k.GetValue("ServiceInstalled") == null) tabControlMain.SelectedTab = tabPageInstall;
+                else if (k.GetValue("Verified") == null) tabControlMain.SelectedTab = tabPageVerify;
+                else if (k.GetValue("SetupDone") == null) tabControlMain.SelectedTab = tabPageBrandClient;
+                else tabControlMain.SelectedTab = tabPageDashboard;
+            }
+            timerServiceStatus.Start();
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            timerRefresh.Stop();
+            switch (tabControlMain.SelectedIndex)
+            {
+                case 4: // Dashboard
+                    tabControl2_SelectedIndexChanged(sender, e);
+                    timerRefresh.Start();
+                    break;
+                case 5: // Settings
+                    loadSettings();
+                    break;
+                case 6: // About
+                    labelVersion.Text = "Version: " + Application.ProductVersion;
+                    labelAboutOS.Text = "OS: " + Environment.OSVersion;
+                    break;
+            }
         }
 
         // -------------------------------------------------------------------
