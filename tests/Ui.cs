@@ -25,6 +25,7 @@ namespace dorvero.Tests
             {
                 k.SetValue("DBFile", Path.Combine(Temp, "accounts.db"));
                 k.SetValue("AccountsFolder", Path.Combine(Temp, "accounts"));
+                k.SetValue("IPLookupURL", "http://localhost:1/ip");
             }
         }
 
