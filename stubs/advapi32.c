@@ -7,6 +7,7 @@
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <iconv.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <string.h>
@@ -20,17 +21,15 @@ static intptr_t issued;
 /* UTF-16 (as Mono marshals a Unicode string) to UTF-8 */
 static void utf8(const uint16_t *s, char *out, size_t size)
 {
-    size_t n = 0;
-    for (; s && *s && n + 5 < size; s++) {
-        uint32_t c = *s;
-        if (c >= 0xD800 && c < 0xDC00 && s[1] >= 0xDC00 && s[1] < 0xE000)
-            c = 0x10000 + ((c - 0xD800) << 10) + (*++s - 0xDC00);
-        if (c < 0x80) out[n++] = c;
-        else if (c < 0x800) { out[n++] = 0xC0 | c >> 6; out[n++] = 0x80 | (c & 0x3F); }
-        else if (c < 0x10000) { out[n++] = 0xE0 | c >> 12; out[n++] = 0x80 | (c >> 6 & 0x3F); out[n++] = 0x80 | (c & 0x3F); }
-        else { out[n++] = 0xF0 | c >> 18; out[n++] = 0x80 | (c >> 12 & 0x3F); out[n++] = 0x80 | (c >> 6 & 0x3F); out[n++] = 0x80 | (c & 0x3F); }
-    }
-    out[n] = 0;
+    size_t n = 0, outleft = size - 1;
+    while (s && s[n])
+        n++;
+    char *in = (char *)s;
+    size_t inleft = n * 2;
+    iconv_t cd = iconv_open("UTF-8", "UTF-16LE");
+    iconv(cd, &in, &inleft, &out, &outleft);
+    iconv_close(cd);
+    *out = 0;
 }
 
 int LogonUser(const uint16_t *user, const uint16_t *domain, const uint16_t *password, int type, int provider, intptr_t *token)
