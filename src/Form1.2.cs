@@ -333,69 +333,187 @@ namespace dorvero
         // fills comboBoxClient with the clients (ACCOUNT/COMPUTER) of the account DB
         private void loadHistory()
         {
-
+            string client = comboBoxClient.Text;
+            comboBoxClient.Items.Clear();
+            foreach (object[] r in Module1.accountQuery("SELECT account || '/' || computer FROM computers ORDER BY account, computer"))
+            {
+                comboBoxClient.Items.Add(r[0]);
+            }
+            // the client chosen before (e.g. from the Transfers list) stays chosen
+            comboBoxClient.SelectedItem = client;
         }
 
         // lists the connections of the chosen interval and access boxes
         private void loadConnections()
         {
-
+            if (comboBoxInterval.SelectedIndex < 0)
+            {
+                // nothing chosen yet: show the last day (the handler of the combo lists it)
+                comboBoxInterval.SelectedIndex = 3;
+                return;
+            }
+            // Minute, 15 Minutes, Hour, Day, Week
+            TimeSpan[] intervals = { TimeSpan.FromMinutes(1), TimeSpan.FromMinutes(15), TimeSpan.FromHours(1), TimeSpan.FromDays(1), TimeSpan.FromDays(7) };
+            string from = (DateTime.Now - intervals[comboBoxInterval.SelectedIndex]).ToString("yyyy-MM-dd HH:mm:ss");
+            listViewConnections.BeginUpdate();
+            listViewConnections.Items.Clear();
+            // an unchecked box binds null, which matches no access; the Warnings box (its handler is
+            // named after Accepts) shows the accepted connections, with or without a warning
+            foreach (object[] r in Module1.accountQuery("SELECT date, account, access, ip, operation, url FROM connections WHERE date >= ?1 AND access IN (?2, ?3, ?4, ?5, ?6) ORDER BY date DESC",
+                from, checkBoxShowErrors.Checked ? "Error" : null, checkBoxShowRejects.Checked ? "Reject" : null,
+                checkBoxShowSuspicious.Checked ? "Suspicious" : null, checkBoxShowWarnings.Checked ? "Warning" : null,
+                checkBoxShowWarnings.Checked ? "Accept" : null))
+            {
+                listViewConnections.Items.Add(new ListViewItem(Array.ConvertAll(r, Convert.ToString)));
+            }
+            listViewConnections.EndUpdate();
         }
 
         private void comboBoxClient_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            listViewHistoryOperation.Items.Clear();
+            // newest first; each item keeps its operation id in Tag
+            foreach (object[] r in Module1.accountQuery("SELECT id, date, operation, stage, errors, result, version FROM operations WHERE account || '/' || computer = ?1 ORDER BY date DESC, id DESC", comboBoxClient.Text))
+            {
+                ListViewItem item = new ListViewItem(new string[] { (string)r[1], (string)r[2], (string)r[3], Convert.ToString(r[4]), Convert.ToString(r[5]), (string)r[6] });
+                item.Tag = r[0];
+                listViewHistoryOperation.Items.Add(item);
+            }
         }
 
         private void listViewHistoryOperation_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // the tabs keep the operation that labelSelectedDate names until another one is selected
+            if (listViewHistoryOperation.SelectedItems.Count == 0)
+            {
+                return;
+            }
+            listViewHistoryBackup2.Items.Clear();
+            listViewBandwidth.Items.Clear();
+            listViewErrors.Items.Clear();
+            listViewHistoryRestore.Items.Clear();
+            listViewHistorySelections.Items.Clear();
+            listViewHistoryShare.Items.Clear();
+            listViewHistoryStorage.Items.Clear();
+            object id = listViewHistoryOperation.SelectedItems[0].Tag;
+            object[] op = Module1.accountQuery("SELECT date, operation, changed_files, pct_files, changed_bytes, pct_bytes, errors, selected_files, selected_bytes, restorable_files, restorable_bytes, shared_files, shared_bytes, local_storage, remote_storage, remote_vaults, remote_shares, logfile FROM operations WHERE id = ?1", id)[0];
+            string[] cells = Array.ConvertAll(op, Convert.ToString);
+            labelSelectedDate.Text = cells[0];
 
+            // the Backup, Restore and Share tabs show the stats of their own kind of operation
+            ListView stats = cells[1] == "Restore" ? listViewHistoryRestore : cells[1] == "Share" ? listViewHistoryShare : listViewHistoryBackup2;
+            stats.Items.Add(new ListViewItem(new string[] { cells[2], cells[3], cells[4], cells[5], cells[6] }));
+            listViewHistoryStorage.Items.Add(new ListViewItem(new string[] { cells[7], cells[8], cells[9], cells[10], cells[11], cells[12], cells[13], cells[14], cells[15], cells[16] }));
+            foreach (object[] r in Module1.accountQuery("SELECT lput, lget, r1put, r1get, r2put, r2get, r3put, r3get, r4put, r4get, r5put, r5get, r6put, r6get, r7put, r7get FROM op_throughput WHERE op_id = ?1", id))
+            {
+                listViewBandwidth.Items.Add(new ListViewItem(Array.ConvertAll(r, Convert.ToString)));
+            }
+            foreach (object[] r in Module1.accountQuery("SELECT type, msdn, path, message FROM op_errors WHERE op_id = ?1", id))
+            {
+                listViewErrors.Items.Add(new ListViewItem(Array.ConvertAll(r, Convert.ToString)));
+            }
+            foreach (object[] r in Module1.accountQuery("SELECT num, type, value, CASE subdirs WHEN 1 THEN 'Yes' ELSE 'No' END, origin FROM op_selections WHERE op_id = ?1 ORDER BY num", id))
+            {
+                listViewHistorySelections.Items.Add(new ListViewItem(Array.ConvertAll(r, Convert.ToString)));
+            }
+
+            // the log goes to the browser as a plain text page (none when its file is gone)
+            historyLog = System.IO.File.Exists(cells[17]) ? System.IO.File.ReadAllText(cells[17]) : "";
+            webBrowserLog.DocumentText = "<html><body><pre>" + System.Net.WebUtility.HtmlEncode(historyLog) + "</pre></body></html>";
         }
 
         private void buttonBrowserSave_Click(object sender, EventArgs e)
         {
-
+            // Mono's WebBrowser has no ShowSaveAsDialog, so the log shown is saved as text
+            SaveFileDialog dialog = new SaveFileDialog();
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                System.IO.File.WriteAllText(dialog.FileName, historyLog);
+            }
         }
 
         private void buttonBrowserPrint_Click(object sender, EventArgs e)
         {
-
+            // Mono's WebBrowser has no ShowPrintDialog, so the log's text is printed page by page
+            string text = historyLog;
+            System.Drawing.Printing.PrintDocument document = new System.Drawing.Printing.PrintDocument();
+            document.PrintPage += delegate(object s, System.Drawing.Printing.PrintPageEventArgs pe)
+            {
+                int chars, lines;
+                pe.Graphics.MeasureString(text, Font, pe.MarginBounds.Size, StringFormat.GenericTypographic, out chars, out lines);
+                pe.Graphics.DrawString(text.Substring(0, chars), Font, Brushes.Black, pe.MarginBounds, StringFormat.GenericTypographic);
+                text = text.Substring(chars);
+                pe.HasMorePages = text.Length > 0;
+            };
+            PrintDialog dialog = new PrintDialog();
+            dialog.Document = document;
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                document.Print();
+            }
         }
 
         private void popUpMenuClickErrors(object sender, EventArgs e)
         {
-
+            // the selected rows, one line each, their cells separated by tabs
+            string text = "";
+            foreach (ListViewItem item in listViewErrors.SelectedItems)
+            {
+                string[] cells = new string[item.SubItems.Count];
+                for (int i = 0; i < cells.Length; i++)
+                {
+                    cells[i] = item.SubItems[i].Text;
+                }
+                text += string.Join("\t", cells) + Environment.NewLine;
+            }
+            Clipboard.SetText(text);
         }
 
         private void comboBoxInterval_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            saveTransientGUISelectionsToRegistry();
+            loadConnections();
         }
 
         private void checkBoxShowErrors_CheckedChanged(object sender, EventArgs e)
         {
-
+            saveTransientGUISelectionsToRegistry();
+            loadConnections();
         }
 
         private void checkBoxShowRejects_CheckedChanged(object sender, EventArgs e)
         {
-
+            saveTransientGUISelectionsToRegistry();
+            loadConnections();
         }
 
         private void checkBoxShowSuspicious_CheckedChanged(object sender, EventArgs e)
         {
-
+            saveTransientGUISelectionsToRegistry();
+            loadConnections();
         }
 
         private void checkBoxShowAccepts_CheckedChanged(object sender, EventArgs e)
         {
-
+            saveTransientGUISelectionsToRegistry();
+            loadConnections();
         }
 
         private void listViewConnections_ColumnClick(object sender, ColumnClickEventArgs e)
         {
-
+            // a second click on the same column reverses the order
+            connectionsSortDescending = e.Column == connectionsSortColumn && !connectionsSortDescending;
+            connectionsSortColumn = e.Column;
+            int sign = connectionsSortDescending ? -1 : 1;
+            listViewConnections.ListViewItemSorter = System.Collections.Generic.Comparer<object>.Create((a, b) =>
+                sign * string.CompareOrdinal(((ListViewItem)a).SubItems[e.Column].Text, ((ListViewItem)b).SubItems[e.Column].Text));
         }
+
+        // the log of the operation shown in History, as handed to webBrowserLog
+        private string historyLog = "";
+        // the column listViewConnections is sorted by, and its direction
+        private int connectionsSortColumn = -1;
+        private bool connectionsSortDescending;
 
         // -------------------------------------------------------------------
         //                          dashboard: accounts
