@@ -359,7 +359,7 @@ namespace dorvero
             listViewConnections.Items.Clear();
             // an unchecked box binds null, which matches no access; the Warnings box (its handler is
             // named after Accepts) shows the accepted connections, with or without a warning
-            foreach (object[] r in Module1.accountQuery("SELECT date, account, access, ip, operation, url FROM connections WHERE date >= ?1 AND access IN (?2, ?3, ?4, ?5, ?6) ORDER BY date DESC",
+            foreach (object[] r in Module1.accountQuery("SELECT date, account, access, ip, operation, url FROM connections WHERE date >= ?1 AND access IN (?2, ?3, ?4, ?5, ?6) ORDER BY date DESC, rowid DESC",
                 from, checkBoxShowErrors.Checked ? "Error" : null, checkBoxShowRejects.Checked ? "Reject" : null,
                 checkBoxShowSuspicious.Checked ? "Suspicious" : null, checkBoxShowWarnings.Checked ? "Warning" : null,
                 checkBoxShowWarnings.Checked ? "Accept" : null))
@@ -449,7 +449,14 @@ namespace dorvero
             dialog.Document = document;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                document.Print();
+                try
+                {
+                    document.Print();
+                }
+                catch (System.Drawing.Printing.InvalidPrinterException ex)
+                {
+                    MessageBox.Show(ex.Message, "Print");
+                }
             }
         }
 
