@@ -49,6 +49,8 @@ namespace dorvero.Tests
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "a.txt"), "one");
             Backup(folder);
+            // a log file is named by the second of its backup
+            System.Threading.Thread.Sleep(1100);
             File.WriteAllText(Path.Combine(folder, "a.txt"), "two two");
             // a link to nothing cannot be read: the backup records an error
             string bad = Path.Combine(folder, "bad.txt");
