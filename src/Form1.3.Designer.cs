@@ -538,7 +538,7 @@ namespace dorvero
             this.numericUpDownSMTPPort.Location = new System.Drawing.Point(369, 145);
             this.numericUpDownSMTPPort.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.numericUpDownSMTPPort.Maximum = new decimal(new int[] {
-            65535,
+            20000,
             0,
             0,
             0});

@@ -63,7 +63,7 @@ namespace dorvero.Tests
         public void TestMailReachesTheSmtpStandInAndAWrongPortIsReported()
         {
             Ui.Reset();
-            int port = 20412;
+            int port = 19412;
             string mail = Path.Combine(Ui.Temp, "mail");
             string signature = Path.Combine(Ui.Temp, "signature.txt");
             File.WriteAllText(signature, "-- Signed by the test");
