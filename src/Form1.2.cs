@@ -75,6 +75,8 @@ namespace dorvero
                 StartPosition = FormStartPosition.Manual;
                 SetBounds(saved["Left"], saved["Top"], saved["Width"], saved["Height"]);
             }
+            // the filters' handlers refresh only while the refresh button is enabled
+            buttonRefresh.Enabled = false;
             foreach (Control c in transientGUISelections())
             {
                 if (!saved.ContainsKey(c.Name)) continue;
@@ -83,6 +85,7 @@ namespace dorvero
                 else if (c is ComboBox) ((ComboBox)c).SelectedIndex = saved[c.Name];
                 else ((NumericUpDown)c).Value = saved[c.Name];
             }
+            buttonRefresh.Enabled = true;
 
             loadSettings();
             textBoxOS.Text = Environment.OSVersion.ToString();
