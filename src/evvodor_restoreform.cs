@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using System.Threading;
@@ -34,125 +38,393 @@ namespace dorvero
         public unsafe sqlite3* restoresortdb;
         public int lastperc = 0;
         public unsafe char* drag_restore;
+        private string editText;   // a text box's text when its typed edit began
 
 
         // -------------------------------------------------------------------
         //                          restored form
         // -------------------------------------------------------------------
 
-        public evvodor_restoreform()
+        // the restore dialog of one computer of an account: its vault is accountFolder/computer;
+        // key is the client's encryption key when known.
+        public unsafe evvodor_restoreform(string accountFolder, string account, string computer, string brand, string key)
         {
             InitializeComponent();
+
+            string v = Path.Combine(accountFolder, computer);
+            this.vault = newBuffer(v);
+            this.cache = newBuffer(Path.GetTempPath());
+            this.meta = newBuffer(accountFolder);
+            this.settings = newBuffer(Path.Combine(accountFolder, account + ".INI"));
+            this.brand = newBuffer(brand);
+            this.account = newBuffer(account);
+            this.log = newBuffer(Path.Combine(v, "logs", DateTime.Now.ToString("yyyyMMdd-HHmmss") + "-Restore.log"));
+            this.restore_path = newBuffer("");
+            this.password = (sbyte*)Marshal.AllocHGlobal(256);
+            setPassword(key);
+            clientEncryptionKey.Text = key;
+            textBoxCache.Text = Path.GetTempPath();
+            labelAccount.Text = "Account: " + account + "   Computer: " + computer;
+
+            // the vault's DBs, and the DB that sorts listRestore
+            fsdb = (inidbstruct*)Marshal.AllocHGlobal(sizeof(inidbstruct));
+            vdb = (inidbstruct*)Marshal.AllocHGlobal(sizeof(inidbstruct));
+            fsdb->db = Module1.dbOpen(Path.Combine(v, "files.db"));
+            vdb->db = Module1.dbOpen(Path.Combine(v, "versions.db"));
+            restoresortdb = Module1.dbOpen(":memory:");
+            Module1.dbQuery(restoresortdb, "CREATE TABLE files (file_id INTEGER, name TEXT, size INTEGER, modified TEXT, backed_up TEXT)");
+
+            resThreadData = (spawnRestoreThreadData*)Marshal.AllocHGlobal(sizeof(spawnRestoreThreadData));
+            resThreadData->stage = newBuffer("");
+            resThreadData->cancel = 0;
+            progress = (double*)Marshal.AllocHGlobal(sizeof(double));
+            *progress = 0;
+            drag_restore = newBuffer("");
+            restoreSortColumnAscending = (bool*)Marshal.AllocHGlobal(4 * sizeof(bool));
+            for (int i = 0; i < 4; i++)
+            {
+                *(restoreSortColumnAscending + i) = true;
+            }
+            restoreSortColumnSelected = 0;
+
+            // the paths of the tree are full paths with the platform's separator
+            treeViewRestoreFolder.PathSeparator = Path.DirectorySeparatorChar.ToString();
+
+            // the folders backed up, and their folders one level ahead, as BeforeExpand does
+            loadRestoreHistoryChildren(0, null, fsdb, false);
+            foreach (TreeNode root in treeViewRestoreFolder.Nodes)
+            {
+                loadRestoreHistoryChildren(Convert.ToInt64(root.Name), root, fsdb, false);
+            }
         }
 
+        // a string buffer of Module1.BUFCHARS chars holding s
+        unsafe private char* newBuffer(string s)
+        {
+            char* p = (char*)Marshal.AllocHGlobal(Module1.BUFCHARS * sizeof(char));
+            Module1.strcpy(p, s, Module1.BUFCHARS);
+            return p;
+        }
+
+        // the key as UTF-8 with its ending 0 in password (256 bytes)
+        unsafe private void setPassword(string key)
+        {
+            byte[] b = System.Text.Encoding.UTF8.GetBytes(key);
+            int i;
+            for (i = 0; i < b.Length && i < 255; i++)
+            {
+                password[i] = (sbyte)b[i];
+            }
+            password[i] = 0;
+        }
+
+        // the date rule chosen with comboBoxRestoreDate, comboBoxRestoreType and dateTimePickerRestore:
+        // no "before"/"after" chosen means the latest version
+        private int restoreBeforeAfter()
+        {
+            int flag = 0;
+            if (comboBoxRestoreType.SelectedIndex == 0)
+            {
+                flag = Module1.RESTORE_BEFORE;
+            }
+            else if (comboBoxRestoreType.SelectedIndex == 1)
+            {
+                flag = Module1.RESTORE_AFTER;
+            }
+            if (flag != 0 && comboBoxRestoreDate.SelectedIndex == 1)
+            {
+                flag |= Module1.RESTORE_MODIFIED;
+            }
+            return flag;
+        }
+
+        // adds the folders under file_id to node (the tree's roots when node is null); each node's
+        // Name is its file_id
         unsafe private void loadRestoreHistoryChildren(long file_id, TreeNode node, inidbstruct* db, bool uncheck)
         {
-
+            TreeNodeCollection nodes = (node == null) ? treeViewRestoreFolder.Nodes : node.Nodes;
+            foreach (object[] row in Module1.dbQuery(db->db, "SELECT file_id, name FROM files WHERE parent_id=?1 AND is_dir=1 ORDER BY name", file_id))
+            {
+                nodes.Add(row[0].ToString(), (string)row[1]);
+            }
         }
 
+        // fills listRestore from restoresortdb, sorted by the column chosen
         unsafe private void loadSortedRestoreHistoryDetails()
         {
+            string[] columns = { "name", "size", "modified", "backed_up" };
+            string order = columns[restoreSortColumnSelected] + (*(restoreSortColumnAscending + restoreSortColumnSelected) ? " ASC" : " DESC");
 
+            listRestore.BeginUpdate();
+            listRestore.Items.Clear();
+            foreach (object[] row in Module1.dbQuery(restoresortdb, "SELECT file_id, name, size, modified, backed_up FROM files ORDER BY " + order))
+            {
+                ListViewItem item = new ListViewItem(new string[] { (string)row[1], row[2].ToString(), (string)row[3], (string)row[4] });
+                item.Name = row[0].ToString();
+                listRestore.Items.Add(item);
+            }
+            listRestore.EndUpdate();
         }
 
         unsafe private void listViewRestoreSelections_Add(char* path, bool subfolders)
         {
-
+            ListViewItem item = new ListViewItem(new string(path));
+            item.SubItems.Add(subfolders ? "Yes" : "No");
+            listViewRestoreSelections.Items.Add(item);
         }
 
-        private void RefreshLog()
+        // shows the restore log, HTML-encoded
+        private unsafe void RefreshLog()
         {
-
+            string text = "";
+            string name = new string(log);
+            if (File.Exists(name))
+            {
+                using (StreamReader r = new StreamReader(new FileStream(name, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                {
+                    text = r.ReadToEnd();
+                }
+            }
+            webBrowserRestoreLog.DocumentText = "<html><body><pre>" + WebUtility.HtmlEncode(text) + "</pre></body></html>";
         }
 
         unsafe private void releaseResources()
         {
-
+            if (fsdb != null)
+            {
+                Module1.sqlite3_close(fsdb->db);
+                Module1.sqlite3_close(vdb->db);
+                Module1.sqlite3_close(restoresortdb);
+                Marshal.FreeHGlobal((IntPtr)fsdb);
+                Marshal.FreeHGlobal((IntPtr)vdb);
+                Marshal.FreeHGlobal((IntPtr)resThreadData->stage);
+                Marshal.FreeHGlobal((IntPtr)resThreadData);
+                if (Module1.progress == progress)
+                {
+                    Module1.progress = null;
+                }
+                Marshal.FreeHGlobal((IntPtr)progress);
+                Marshal.FreeHGlobal((IntPtr)restoreSortColumnAscending);
+                Marshal.FreeHGlobal((IntPtr)drag_restore);
+                Marshal.FreeHGlobal((IntPtr)vault);
+                Marshal.FreeHGlobal((IntPtr)cache);
+                Marshal.FreeHGlobal((IntPtr)meta);
+                Marshal.FreeHGlobal((IntPtr)settings);
+                Marshal.FreeHGlobal((IntPtr)brand);
+                Marshal.FreeHGlobal((IntPtr)account);
+                Marshal.FreeHGlobal((IntPtr)log);
+                Marshal.FreeHGlobal((IntPtr)restore_path);
+                Marshal.FreeHGlobal((IntPtr)password);
+                fsdb = null;
+            }
         }
 
-        private void buttonFolderCache_Click(object sender, EventArgs e)
+        unsafe private void buttonFolderCache_Click(object sender, EventArgs e)
         {
-
+            if (folderBrowserRestoreDialog.ShowDialog() == DialogResult.OK)
+            {
+                textBoxCache.Text = folderBrowserRestoreDialog.SelectedPath;
+                Module1.strcpy(cache, textBoxCache.Text, Module1.BUFCHARS);
+            }
         }
 
-        private void buttonFolderRestore_Click(object sender, EventArgs e)
+        unsafe private void buttonFolderRestore_Click(object sender, EventArgs e)
         {
-
+            if (folderBrowserRestoreDialog.ShowDialog() == DialogResult.OK)
+            {
+                textBoxFolderRestore.Text = folderBrowserRestoreDialog.SelectedPath;
+                Module1.strcpy(restore_path, textBoxFolderRestore.Text, Module1.BUFCHARS);
+            }
         }
 
-        private void buttonRecoverEKey_Click(object sender, EventArgs e)
+        // the client's key as escrowed in the account DB
+        unsafe private void buttonRecoverEKey_Click(object sender, EventArgs e)
         {
-
+            List<object[]> rows = Module1.accountQuery("SELECT ekey FROM accounts WHERE account=?1", new string(account));
+            if (rows.Count == 0 || rows[0][0] == null)
+            {
+                MessageBox.Show("No encryption key is escrowed for account " + new string(account) + "."
+                              , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            clientEncryptionKey.Text = (string)rows[0][0];
         }
 
-        private void buttonRestore_Click(object sender, EventArgs e)
+        // saves the paths to restore in the vault's files.db under a new user_file_id and
+        // restores them on hThread
+        unsafe private void buttonRestore_Click(object sender, EventArgs e)
         {
+            if (listViewRestoreSelections.Items.Count == 0 || textBoxFolderRestore.Text == "")
+            {
+                MessageBox.Show("Please add paths to restore and choose the folder to restore to."
+                              , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            Module1.strcpy(restore_path, textBoxFolderRestore.Text, Module1.BUFCHARS);
+            setPassword(clientEncryptionKey.Text);
 
+            Module1.dbQuery(fsdb->db, "CREATE TABLE IF NOT EXISTS restore_selections (user_file_id INTEGER, path TEXT, subdirs INTEGER)");
+            long user_file_id = (long)Module1.dbQuery(fsdb->db, "SELECT IFNULL(MAX(user_file_id), 0) + 1 FROM restore_selections")[0][0];
+            foreach (ListViewItem item in listViewRestoreSelections.Items)
+            {
+                Module1.dbQuery(fsdb->db, "INSERT INTO restore_selections (user_file_id, path, subdirs) VALUES (?1, ?2, ?3)",
+                                user_file_id, item.Text, item.SubItems[1].Text == "Yes");
+            }
+
+            spawnRestoreThreadData* p = resThreadData;
+            p->backedfiles_user_file_id = user_file_id;
+            p->backedfiles_flag_overwrite = checkBoxOverwrite.Checked;
+            p->backedfiles_flag_restore_all_file_versions = radioButtonRestoreAllVersions.Checked;
+            p->backedfiles_flag_restore_before_after = restoreBeforeAfter();
+            p->backedfiles_before_after_time = dateTimePickerRestore.Value.Ticks;
+            p->vault = vault;
+            p->buffer = log;     // the log file that restoreFiles appends to
+            p->password = password;
+            p->account = account;
+            p->restore_path = restore_path;
+            p->cancel = 0;
+            p->backedfiles_errors = 0;
+
+            *progress = 0;
+            Module1.progress = progress;
+            lastperc = 0;
+            restoring = true;
+            labelRestoreLocation.Text = "Restoring to: " + textBoxFolderRestore.Text;
+            tabControl1.SelectedTab = tabPageLog;
+            hThread = new Thread(spawn_restoreWorker);
+            hThread.Start();
         }
 
+        // listRestore shows the folder's files as of the date rule chosen
         private void comboBoxRestoreDate_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            treeViewRestoreFolder_AfterSelect(sender, new TreeViewEventArgs(treeViewRestoreFolder.SelectedNode));
         }
 
         private void dateTimePickerRestore_ValueChanged(object sender, EventArgs e)
         {
-
+            treeViewRestoreFolder_AfterSelect(sender, new TreeViewEventArgs(treeViewRestoreFolder.SelectedNode));
         }
 
-        private void evvodor_restoreform_FormClosed(object sender, FormClosedEventArgs e)
+        // stops a running restore and waits for it
+        unsafe private void evvodor_restoreform_FormClosed(object sender, FormClosedEventArgs e)
         {
-
+            resThreadData->cancel = 1;
+            if (hThread != null)
+            {
+                hThread.Join();
+            }
         }
 
-        private void listRestore_ItemDrag(object sender, ItemDragEventArgs e)
+        unsafe private void listRestore_ItemDrag(object sender, ItemDragEventArgs e)
         {
-
+            Module1.strcpy(drag_restore, treeViewRestoreFolder.SelectedNode.FullPath + Path.DirectorySeparatorChar + ((ListViewItem)e.Item).Text, Module1.BUFCHARS);
+            DoDragDrop(new string(drag_restore), DragDropEffects.Copy);
         }
 
-        private void listRestore_MouseClick(object sender, MouseEventArgs e)
+        // right-click: "Add to restore" adds the file under the mouse
+        unsafe private void listRestore_MouseClick(object sender, MouseEventArgs e)
         {
-
+            ListViewItem item = listRestore.GetItemAt(e.X, e.Y);
+            if (e.Button == MouseButtons.Right && item != null)
+            {
+                string path = treeViewRestoreFolder.SelectedNode.FullPath + Path.DirectorySeparatorChar + item.Text;
+                ContextMenu menu = new ContextMenu();
+                menu.MenuItems.Add("Add to restore", delegate
+                {
+                    fixed (char* p = path)
+                    {
+                        listViewRestoreSelections_Add(p, false);
+                    }
+                });
+                menu.Show(listRestore, e.Location);
+            }
         }
 
+        // right-click: "Remove" takes the path under the mouse out of the paths to restore
         private void listViewRestoreSelections_MouseClick(object sender, MouseEventArgs e)
         {
-
+            ListViewItem item = listViewRestoreSelections.GetItemAt(e.X, e.Y);
+            if (e.Button == MouseButtons.Right && item != null)
+            {
+                ContextMenu menu = new ContextMenu();
+                menu.MenuItems.Add("Remove", delegate { listViewRestoreSelections.Items.Remove(item); });
+                menu.Show(listViewRestoreSelections, e.Location);
+            }
         }
 
         private void textBoxCache_Enter(object sender, EventArgs e)
         {
-
+            editText = textBoxCache.Text;
         }
 
-        private void textBoxCache_Leave(object sender, EventArgs e)
+        unsafe private void textBoxCache_Leave(object sender, EventArgs e)
         {
-
+            if (textBoxCache.Text != editText)
+            {
+                Module1.strcpy(cache, textBoxCache.Text, Module1.BUFCHARS);
+            }
         }
 
         private void textBoxFolderRestore_Enter(object sender, EventArgs e)
         {
-
+            editText = textBoxFolderRestore.Text;
         }
 
-        private void textBoxFolderRestore_Leave(object sender, EventArgs e)
+        unsafe private void textBoxFolderRestore_Leave(object sender, EventArgs e)
         {
-
+            if (textBoxFolderRestore.Text != editText)
+            {
+                Module1.strcpy(restore_path, textBoxFolderRestore.Text, Module1.BUFCHARS);
+            }
         }
 
-        private void treeViewRestoreFolder_AfterSelect(object sender, TreeViewEventArgs e)
+        // lists the folder's files, with the version that the date rule gives, through restoresortdb
+        unsafe private void treeViewRestoreFolder_AfterSelect(object sender, TreeViewEventArgs e)
         {
+            int flag = restoreBeforeAfter();
+            long time = dateTimePickerRestore.Value.Ticks;
 
+            Module1.dbQuery(restoresortdb, "DELETE FROM files");
+            if (e.Node != null)
+            {
+                foreach (object[] file in Module1.dbQuery(fsdb->db, "SELECT file_id, name FROM files WHERE parent_id=?1 AND is_dir=0", Convert.ToInt64(e.Node.Name)))
+                {
+                    List<object[]> versions = Module1.vaultVersions(vdb->db, (long)file[0], flag, time);
+                    if (versions.Count > 0)
+                    {
+                        object[] v = versions[versions.Count - 1];
+                        Module1.dbQuery(restoresortdb, "INSERT INTO files (file_id, name, size, modified, backed_up) VALUES (?1, ?2, ?3, ?4, ?5)",
+                                        file[0], file[1], v[1], v[2], v[3]);
+                    }
+                }
+            }
+            loadSortedRestoreHistoryDetails();
         }
 
-        private void treeViewRestoreFolder_ItemDrag(object sender, ItemDragEventArgs e)
+        // dragging a folder: its path ends with the separator, so the drop adds it with its subfolders
+        unsafe private void treeViewRestoreFolder_ItemDrag(object sender, ItemDragEventArgs e)
         {
-
+            Module1.strcpy(drag_restore, ((TreeNode)e.Item).FullPath + Path.DirectorySeparatorChar, Module1.BUFCHARS);
+            DoDragDrop(new string(drag_restore), DragDropEffects.Copy);
         }
 
-        private void treeViewRestoreFolder_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        // right-click: "Add to restore" adds the folder with its subfolders
+        unsafe private void treeViewRestoreFolder_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-
+            if (e.Button == MouseButtons.Right)
+            {
+                string path = e.Node.FullPath + Path.DirectorySeparatorChar;
+                ContextMenu menu = new ContextMenu();
+                menu.MenuItems.Add("Add to restore", delegate
+                {
+                    fixed (char* p = path)
+                    {
+                        listViewRestoreSelections_Add(p, true);
+                    }
+                });
+                menu.Show(treeViewRestoreFolder, e.Location);
+            }
         }
 
         private void splitContainer1_Panel2_Paint(object sender, PaintEventArgs e)
@@ -408,9 +680,9 @@ namespace dorvero
                         p2++;
                     }
 
-                    // A path ending in a backslash is taken as a folder and added with its
+                    // A path ending in the platform's separator is taken as a folder and added with its
                     // subfolders. Example: "C:\data\" adds subfolders, "C:\data\a.txt" does not.
-                    if (*(UInt16*)(p + (p2 - p - 1)) == '\\')
+                    if (*(UInt16*)(p + (p2 - p - 1)) == Path.DirectorySeparatorChar)
                     {
                         // user is selecting a folder, so select subfolders too
                         listViewRestoreSelections_Add((char*)drag_restore, true);
