@@ -322,35 +322,39 @@ namespace dorvero
             DoDragDrop(new string(drag_restore), DragDropEffects.Copy);
         }
 
-        // right-click: "Add to restore" adds the file under the mouse
-        unsafe private void listRestore_MouseClick(object sender, MouseEventArgs e)
+        // right-click: "Add to restore" adds the selected file
+        private void listRestore_MouseClick(object sender, MouseEventArgs e)
         {
-            ListViewItem item = listRestore.GetItemAt(e.X, e.Y);
-            if (e.Button == MouseButtons.Right && item != null)
+            if (listRestore.SelectedItems.Count > 0 && e.Button == MouseButtons.Right)
             {
-                string path = treeViewRestoreFolder.SelectedNode.FullPath + Path.DirectorySeparatorChar + item.Text;
-                ContextMenu menu = new ContextMenu();
-                menu.MenuItems.Add("Add to restore", delegate
-                {
-                    fixed (char* p = path)
-                    {
-                        listViewRestoreSelections_Add(p, false);
-                    }
-                });
-                menu.Show(listRestore, e.Location);
+                ContextMenu myMenu = new ContextMenu();
+                myMenu.MenuItems.Add(new MenuItem("Add to restore", popUpMenuClickRestoreFile));
+                myMenu.Show(listRestore, e.Location);
             }
         }
 
-        // right-click: "Remove" takes the path under the mouse out of the paths to restore
+        unsafe private void popUpMenuClickRestoreFile(object sender, EventArgs e)
+        {
+            fixed (char* p = treeViewRestoreFolder.SelectedNode.FullPath + Path.DirectorySeparatorChar + listRestore.SelectedItems[0].Text)
+            {
+                listViewRestoreSelections_Add(p, false);
+            }
+        }
+
+        // right-click: "Remove" takes the selected path out of the paths to restore
         private void listViewRestoreSelections_MouseClick(object sender, MouseEventArgs e)
         {
-            ListViewItem item = listViewRestoreSelections.GetItemAt(e.X, e.Y);
-            if (e.Button == MouseButtons.Right && item != null)
+            if (listViewRestoreSelections.SelectedItems.Count > 0 && e.Button == MouseButtons.Right)
             {
-                ContextMenu menu = new ContextMenu();
-                menu.MenuItems.Add("Remove", delegate { listViewRestoreSelections.Items.Remove(item); });
-                menu.Show(listViewRestoreSelections, e.Location);
+                ContextMenu myMenu = new ContextMenu();
+                myMenu.MenuItems.Add(new MenuItem("Remove", popUpMenuClickRemoveSelection));
+                myMenu.Show(listViewRestoreSelections, e.Location);
             }
+        }
+
+        private void popUpMenuClickRemoveSelection(object sender, EventArgs e)
+        {
+            listViewRestoreSelections.Items.Remove(listViewRestoreSelections.SelectedItems[0]);
         }
 
         private void textBoxCache_Enter(object sender, EventArgs e)
@@ -409,21 +413,22 @@ namespace dorvero
             DoDragDrop(new string(drag_restore), DragDropEffects.Copy);
         }
 
-        // right-click: "Add to restore" adds the folder with its subfolders
-        unsafe private void treeViewRestoreFolder_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        // right-click: "Add to restore" adds the folder (selected by MouseDown) with its subfolders
+        private void treeViewRestoreFolder_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
-                string path = e.Node.FullPath + Path.DirectorySeparatorChar;
-                ContextMenu menu = new ContextMenu();
-                menu.MenuItems.Add("Add to restore", delegate
-                {
-                    fixed (char* p = path)
-                    {
-                        listViewRestoreSelections_Add(p, true);
-                    }
-                });
-                menu.Show(treeViewRestoreFolder, e.Location);
+                ContextMenu myMenu = new ContextMenu();
+                myMenu.MenuItems.Add(new MenuItem("Add to restore", popUpMenuClickRestoreFolder));
+                myMenu.Show(treeViewRestoreFolder, e.Location);
+            }
+        }
+
+        unsafe private void popUpMenuClickRestoreFolder(object sender, EventArgs e)
+        {
+            fixed (char* p = treeViewRestoreFolder.SelectedNode.FullPath + Path.DirectorySeparatorChar)
+            {
+                listViewRestoreSelections_Add(p, true);
             }
         }
 

@@ -116,5 +116,37 @@ namespace dorvero.Tests
                 Assert.Equal(new[] { "b.txt", "c.txt" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             }
         }
+
+        [Fact]
+        public void FolderAddedByRightClickIsRestoredByTheButtonLatestVersion()
+        {
+            string to = Path.Combine(Ui.Temp, "out");
+            Directory.CreateDirectory(to);
+            using (evvodor_restoreform f = Open(""))
+            {
+                TreeView tree = Ui.Get<TreeView>(f, "treeViewRestoreFolder");
+                tree.SelectedNode = tree.Nodes[0];
+                Ui.Click(f, "popUpMenuClickRestoreFolder");
+                Assert.Equal(source + Path.DirectorySeparatorChar + "|Yes", Rows(Ui.Get<ListView>(f, "listViewRestoreSelections"))[0]);
+                Ui.Click(f, "buttonRecoverEKey_Click");
+                Assert.Equal(Key, Ui.Get<TextBox>(f, "clientEncryptionKey").Text);
+                Ui.Get<TextBox>(f, "textBoxFolderRestore").Text = to;
+                List<string> texts = Ui.Answer(DialogResult.OK, () =>
+                {
+                    Ui.Click(f, "buttonRestore_Click");
+                    while (f.hThread.IsAlive)
+                    {
+                        Ui.Pump(50);
+                    }
+                });
+                Assert.Contains("successully completed", texts.Single());
+                Assert.Equal(V2, File.ReadAllText(Path.Combine(to, "docs", "a.txt")));
+                Assert.Equal("b", File.ReadAllText(Path.Combine(to, "docs", "sub", "b.txt")));
+                Assert.Equal(3, Directory.GetFiles(to, "*", SearchOption.AllDirectories).Length);
+                Assert.Equal(100, Ui.Get<ProgressBar>(f, "progressBar1").Value);
+                Assert.EndsWith("(done)", Ui.Get<Label>(f, "labelStage").Text);
+                Assert.Contains("Restored " + Path.Combine(to, "docs", "a.txt"), File.ReadAllText(new string(f.log)));
+            }
+        }
     }
 }
