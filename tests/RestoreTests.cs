@@ -148,5 +148,67 @@ namespace dorvero.Tests
                 Assert.Contains("Restored " + Path.Combine(to, "docs", "a.txt"), File.ReadAllText(new string(f.log)));
             }
         }
+
+        string[] Files(string to)
+        {
+            return Directory.GetFiles(to, "*", SearchOption.AllDirectories).Select(n => n.Substring(to.Length + 1) + "=" + File.ReadAllText(n)).OrderBy(n => n).ToArray();
+        }
+
+        [Fact]
+        public void EveryVersionKeepsOlderOnesUnderTheirBackupDate()
+        {
+            string to = Path.Combine(Ui.Temp, "all");
+            Assert.Equal(0, Restore(to, true, true, 0, DateTime.Now, Key));
+            string a = Path.Combine("docs", "a"), sub = Path.Combine("docs", "sub");
+            Assert.Equal(new[] { a + ".20260101100000.txt=" + V1, a + ".txt=" + V2, Path.Combine(sub, "b.txt=b"), Path.Combine(sub, "c.txt=c") }, Files(to));
+        }
+
+        [Fact]
+        public void DateRulesPickTheVersionsBeforeOrAfterTheBackupOrModifyDate()
+        {
+            string a = Path.Combine("docs", "a.txt"), sub = Path.Combine("docs", "sub");
+            string to = Path.Combine(Ui.Temp, "before");
+            Restore(to, true, false, Module1.RESTORE_BEFORE, new DateTime(2026, 1, 2, 9, 59, 0), Key);
+            Assert.Equal(new[] { a + "=" + V1, Path.Combine(sub, "b.txt=b"), Path.Combine(sub, "c.txt=c") }, Files(to));
+            Assert.Equal(new DateTime(2026, 1, 1, 9, 0, 0), File.GetLastWriteTime(Path.Combine(to, a)));
+
+            to = Path.Combine(Ui.Temp, "after");
+            Restore(to, true, true, Module1.RESTORE_AFTER, new DateTime(2026, 1, 2), Key);
+            Assert.Equal(new[] { a + "=" + V2 }, Files(to));
+
+            to = Path.Combine(Ui.Temp, "modified");
+            Restore(to, true, false, Module1.RESTORE_BEFORE | Module1.RESTORE_MODIFIED, new DateTime(2026, 1, 1, 9, 35, 0), Key);
+            Assert.Equal(new[] { a + "=" + V1, Path.Combine(sub, "b.txt=b") }, Files(to));
+        }
+
+        [Fact]
+        public void OverwriteOffLeavesAnExistingFile()
+        {
+            string to = Path.Combine(Ui.Temp, "keep");
+            Directory.CreateDirectory(Path.Combine(to, "docs"));
+            File.WriteAllText(Path.Combine(to, "docs", "a.txt"), "mine");
+            Assert.Equal(0, Restore(to, false, false, 0, DateTime.Now, Key));
+            Assert.Equal("mine", File.ReadAllText(Path.Combine(to, "docs", "a.txt")));
+            Assert.Equal("b", File.ReadAllText(Path.Combine(to, "docs", "sub", "b.txt")));
+            Assert.Contains("Skipped " + Path.Combine(to, "docs", "a.txt") + " (exists)", Log());
+        }
+
+        [Fact]
+        public void WrongKeyIsCountedAndLoggedAndWritesNothing()
+        {
+            string to = Path.Combine(Ui.Temp, "wrong");
+            Assert.Equal(3, Restore(to, true, false, 0, DateTime.Now, "not the key"));
+            Assert.Empty(Files(to));
+            Assert.Contains("could not be decrypted: wrong encryption key", Log());
+        }
+
+        [Fact]
+        public void CancelStopsTheRestore()
+        {
+            string to = Path.Combine(Ui.Temp, "stop");
+            Assert.Equal(0, Restore(to, true, false, 0, DateTime.Now, Key, 1));
+            Assert.Empty(Files(to));
+            Assert.Contains("Stopped by the user", Log());
+        }
     }
 }
