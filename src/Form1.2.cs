@@ -44,173 +44,412 @@ namespace dorvero
         // true when the logon API accepts the account ("user" or "user@domain") and password
         private bool testCredentials(string user, string password)
         {
-            return false;
+            // "user@domain" is passed whole (no domain); a plain "user" is a local account (".")
+            IntPtr token;
+            if (!LogonUser(user, user.Contains("@") ? null : ".", password, LOGON32_LOGON_NETWORK, LOGON32_PROVIDER_DEFAULT, out token))
+            {
+                return false;
+            }
+            CloseHandle(token);
+            return true;
         }
 
         // runs the DNS, firewall and service tests on the name and public port; report tells each result
         private bool runServerTests(string fqdn, int port, out string report)
         {
-            report = "";
-            return false;
+            bool dns = false, firewall = false, service = false;
+            string dnsText, firewallText, serviceText = "no answer";
+            try
+            {
+                System.Net.IPAddress[] addresses = System.Net.Dns.GetHostAddresses(fqdn);
+                dns = Array.Exists(addresses, a => a.ToString() == textBoxIP.Text);
+                dnsText = fqdn + " resolves to " + string.Join(", ", Array.ConvertAll(addresses, a => a.ToString())) + ", public IP is " + textBoxIP.Text;
+            }
+            catch (Exception ex)
+            {
+                dnsText = fqdn + " does not resolve: " + ex.Message;
+            }
+            try
+            {
+                using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient())
+                {
+                    client.Connect(fqdn, port);
+                    firewall = true;
+                    firewallText = "TCP port " + port + " of " + fqdn + " is reachable";
+                    // a bare connect: send nothing, read the service's answer line
+                    client.Client.Shutdown(System.Net.Sockets.SocketShutdown.Send);
+                    client.ReceiveTimeout = 5000;
+                    string answer = new System.IO.StreamReader(client.GetStream()).ReadLine();
+                    service = answer != null && answer.StartsWith("PELTADOR");
+                    serviceText = answer == null ? "no answer" : "answered \"" + answer + "\"";
+                }
+            }
+            catch (Exception ex)
+            {
+                firewallText = firewall ? "TCP port " + port + " of " + fqdn + " is reachable" : "cannot connect to TCP port " + port + " of " + fqdn + ": " + ex.Message;
+            }
+            report = "DNS test: " + (dns ? "passed" : "FAILED") + " (" + dnsText + ")\r\n"
+                   + "Firewall test: " + (firewall ? "passed" : "FAILED") + " (" + firewallText + ")\r\n"
+                   + "Service test: " + (service ? "passed" : "FAILED") + " (" + serviceText + ")";
+            return dns && firewall && service;
         }
 
         // runs sc.exe with the arguments and returns what it printed
         private string scExec(string args)
         {
-            return "";
+            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("sc.exe", args);
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            info.CreateNoWindow = true;
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(info))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output;
+            }
         }
 
         // the service's state as sc.exe query tells it: RUNNING, STOPPED, ... or "" when not installed
         private string serviceState()
         {
+            // "        STATE              : 4  RUNNING"
+            foreach (string line in scExec("query " + Module1.serviceName).Split('\n'))
+            {
+                string[] words = line.Split(new char[] { ' ', '\t', '\r' }, StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length > 0 && words[0] == "STATE")
+                {
+                    return words[words.Length - 1];
+                }
+            }
             return "";
         }
 
         // hands a URL or mailto: to the desktop's opener
         private void openUrl(string url)
         {
-
+            System.Diagnostics.Process.Start(url);
         }
 
         private void buttonRegister_Click(object sender, EventArgs e)
         {
-
+            TextBox[] required = { billFirst, billCompany, billPhone, billEmail };
+            string[] names = { "Your Name", "Company name", "Phone number", "E-Mail address" };
+            for (int i = 0; i < required.Length; i++)
+            {
+                if (required[i].Text.Trim() == "")
+                {
+                    MessageBox.Show("Please enter " + names[i] + ".", "Register Software", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    required[i].Focus();
+                    return;
+                }
+            }
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                System.Collections.Specialized.NameValueCollection values = new System.Collections.Specialized.NameValueCollection();
+                values.Add("name", billFirst.Text);
+                values.Add("company", billCompany.Text);
+                values.Add("phone", billPhone.Text);
+                values.Add("email", billEmail.Text);
+                values.Add("server", textBoxServer.Text);
+                values.Add("ip", textBoxIP.Text);
+                values.Add("os", textBoxOS.Text);
+                string id;
+                try
+                {
+                    using (System.Net.WebClient web = new System.Net.WebClient())
+                    {
+                        id = System.Text.Encoding.UTF8.GetString(web.UploadValues((string)k.GetValue("RegistrationURL", ""), values)).Trim();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Registration failed: " + ex.Message, "Register Software", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                k.SetValue("RegName", billFirst.Text);
+                k.SetValue("RegCompany", billCompany.Text);
+                k.SetValue("RegPhone", billPhone.Text);
+                k.SetValue("RegEmail", billEmail.Text);
+                k.SetValue("RegistrationId", id);
+            }
+            tabControlMain.SelectedTab = tabPageFQDN;
         }
 
         private void billFirst_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            // the registration CSV cannot take a comma, a quote or a control character; Backspace still edits
+            if (e.KeyChar == ',' || e.KeyChar == '"' || (char.IsControl(e.KeyChar) && e.KeyChar != '\b'))
+            {
+                e.Handled = true;
+            }
         }
 
         private void billCompany_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            billFirst_KeyPress(sender, e);
         }
 
         private void billPhone_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            billFirst_KeyPress(sender, e);
         }
 
         private void billEmail_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            billFirst_KeyPress(sender, e);
         }
 
         private void billCompany_TextChanged(object sender, EventArgs e)
         {
-
+            // the registered company shows in the window's title
+            this.Text = "PeltaDor Server - " + billCompany.Text;
         }
 
         private void textBoxFQDN_TextChanged(object sender, EventArgs e)
         {
-
+            textBoxInitialFQDN.Text = textBoxFQDN.Text;
+            textBoxTestFQDN.Text = textBoxFQDN.Text;
         }
 
         private void textBoxIP_TextChanged(object sender, EventArgs e)
         {
-
+            labelStaticIP.Text = "(this server's external public IP address appears to be: " + textBoxIP.Text + ")";
+            textBoxTestIP.Text = textBoxIP.Text;
         }
 
         private void textBoxServer_TextChanged(object sender, EventArgs e)
         {
-
+            // the server's name is the first suggestion for its Internet name
+            if (textBoxInitialFQDN.Text == "")
+            {
+                textBoxInitialFQDN.Text = textBoxServer.Text;
+            }
         }
 
         private void buttonTestFQDN_Click(object sender, EventArgs e)
         {
-
+            string fqdn = textBoxInitialFQDN.Text.Trim();
+            try
+            {
+                System.Net.IPAddress[] addresses = System.Net.Dns.GetHostAddresses(fqdn);
+                string found = string.Join(", ", Array.ConvertAll(addresses, a => a.ToString()));
+                if (Array.Exists(addresses, a => a.ToString() == textBoxIP.Text))
+                {
+                    MessageBox.Show(fqdn + " resolves to " + found + ", this server's public IP address.", "Internet", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show(fqdn + " resolves to " + found + ", not to this server's public IP address " + textBoxIP.Text + ".", "Internet", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(fqdn + " does not resolve: " + ex.Message, "Internet", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void buttonFQDN_Click(object sender, EventArgs e)
         {
-
+            if (textBoxInitialFQDN.Text.Trim() == "")
+            {
+                MessageBox.Show("Please enter the FQDN, DNS name or IP address of this server.", "Internet", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                textBoxInitialFQDN.Focus();
+                return;
+            }
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                k.SetValue("FQDN", textBoxInitialFQDN.Text.Trim());
+            }
+            textBoxFQDN.Text = textBoxInitialFQDN.Text.Trim();
+            tabControlMain.SelectedTab = tabPageInstall;
         }
 
         private void linkLabel1_MouseClick(object sender, MouseEventArgs e)
         {
-
+            openUrl("https://peltador.example/help/dns");
         }
 
         private void buttonValidate_Click(object sender, EventArgs e)
         {
-
+            if (testCredentials(textBoxUser.Text, textBoxPassword.Text))
+            {
+                MessageBox.Show("The account " + textBoxUser.Text + " and its password are valid.", "Test Credentials", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                MessageBox.Show("Logon failed for " + textBoxUser.Text + ": unknown account or wrong password.", "Test Credentials", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void textBoxUser_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            // Enter tests the credentials
+            if (e.KeyChar == '\r')
+            {
+                e.Handled = true;
+                buttonValidate_Click(sender, e);
+            }
         }
 
         private void textBoxPassword_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            textBoxUser_KeyPress(sender, e);
         }
 
         private void buttonCheckPort_Click(object sender, EventArgs e)
         {
-
+            int port = (int)numericUpDownRegistrationPort.Value;
+            try
+            {
+                using (System.Net.Sockets.Socket s = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp))
+                {
+                    s.Bind(new System.Net.IPEndPoint(System.Net.IPAddress.Any, port));
+                }
+                MessageBox.Show("TCP port " + port + " is free.", "Check Port", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (System.Net.Sockets.SocketException)
+            {
+                MessageBox.Show("TCP port " + port + " is in use by another program.", "Check Port", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         private void buttonInstallData_Click(object sender, EventArgs e)
         {
-
+            folderBrowserDialog1.SelectedPath = installDataFolder.Text;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                installDataFolder.Text = folderBrowserDialog1.SelectedPath;
+                installDataFolder_Leave(sender, e);
+            }
         }
 
         private void installDataFolder_Enter(object sender, EventArgs e)
         {
-
+            installDataFolderBefore = installDataFolder.Text;
         }
 
         private void installDataFolder_Leave(object sender, EventArgs e)
         {
-
+            if (installDataFolder.Text != installDataFolderBefore)
+            {
+                using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+                {
+                    k.SetValue("AccountsFolder", installDataFolder.Text);
+                }
+                installDataFolderBefore = installDataFolder.Text;
+            }
         }
 
         private void numericUpDownRegistrationPort_ValueChanged(object sender, EventArgs e)
         {
-
+            labelPortListen.Text = "(you previously configured your server to listen on TCP port " + numericUpDownRegistrationPort.Value + ")";
+            numericUpDownLocalPort.Value = numericUpDownRegistrationPort.Value;
         }
 
         private void buttonInstallService_Click(object sender, EventArgs e)
         {
-
+            string folder = installDataFolder.Text;
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                k.SetValue("ServiceAccount", textBoxUser.Text);
+                k.SetValue("ServicePassword", textBoxPassword.Text);
+                k.SetValue("Port", (int)numericUpDownRegistrationPort.Value);
+                k.SetValue("AccountsFolder", folder);
+                if (k.GetValue("DBFile") == null)
+                {
+                    k.SetValue("DBFile", System.IO.Path.Combine(folder, "accounts.db"));
+                }
+                if (k.GetValue("ServiceLog") == null)
+                {
+                    k.SetValue("ServiceLog", System.IO.Path.Combine(folder, "service.log"));
+                }
+            }
+            System.IO.Directory.CreateDirectory(folder);
+            // create the service, or change its settings when it is there already, then start it
+            string output = scExec((serviceState() == "" ? "create " : "config ") + Module1.serviceName
+                + " binPath= \"" + System.IO.Path.Combine(Application.StartupPath, "PeltaDorService.exe") + "\""
+                + " obj= \"" + textBoxUser.Text + "\" password= \"" + textBoxPassword.Text + "\" start= auto");
+            output += scExec("start " + Module1.serviceName);
+            string state = serviceState();
+            if (state != "RUNNING" && state != "START_PENDING")
+            {
+                MessageBox.Show("The service could not be installed and started:\r\n" + output, "Install Service", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                k.SetValue("ServiceInstalled", 1);
+            }
+            timerServiceStatus_Tick(sender, e);
+            tabControlMain.SelectedTab = tabPageVerify;
         }
 
         private void buttonText_Click(object sender, EventArgs e)
         {
-
+            string report;
+            bool passed = runServerTests(textBoxTestFQDN.Text, (int)numericUpDownTestPort.Value, out report);
+            MessageBox.Show(report, "Verify Access", MessageBoxButtons.OK, passed ? MessageBoxIcon.Information : MessageBoxIcon.Error);
+            if (passed)
+            {
+                using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+                {
+                    k.SetValue("PublicPort", (int)numericUpDownTestPort.Value);
+                    k.SetValue("Verified", 1);
+                }
+                tabControlMain.SelectedTab = tabPageBrandClient;
+            }
         }
 
         private void numericUpDownTestPort_ValueChanged(object sender, EventArgs e)
         {
-
+            numericUpDownServerPort.Value = numericUpDownTestPort.Value;
         }
 
         private void textBoxTestFQDN_TextChanged(object sender, EventArgs e)
         {
-
+            textBoxServerFQDN.Text = textBoxTestFQDN.Text;
         }
 
         private void textBoxTestIP_TextChanged(object sender, EventArgs e)
         {
-
+            textBoxServerIP.Text = textBoxTestIP.Text;
         }
 
         private void buttonFinishInstall_Click(object sender, EventArgs e)
         {
-
+            if (checkBoxLaunchWhiteLabel.Checked)
+            {
+                openUrl(linkLabel2.Text);
+            }
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                k.SetValue("SetupDone", 1);
+            }
+            tabControlMain.SelectedTab = tabPageDashboard;
         }
 
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-
+            openUrl(linkLabel2.Text);
         }
 
         private void timerServiceStatus_Tick(object sender, EventArgs e)
         {
-
+            string state = serviceState();
+            labelService.Text = "Service: " + (state == "" ? "not installed" : state);
         }
+
+        // installDataFolder's text when the typed edit began
+        private string installDataFolderBefore = "";
+
+        // the Windows logon API behind Test Credentials
+        private const int LOGON32_LOGON_NETWORK = 3, LOGON32_PROVIDER_DEFAULT = 0;
+
+        [System.Runtime.InteropServices.DllImport("advapi32.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode, SetLastError = true)]
+        private static extern bool LogonUser(string lpszUsername, string lpszDomain, string lpszPassword, int dwLogonType, int dwLogonProvider, out IntPtr phToken);
+
+        [System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError = true)]
+        private static extern bool CloseHandle(IntPtr hObject);
 
         // -------------------------------------------------------------------
         //                          dashboard: transfers, storage, export
