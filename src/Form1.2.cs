@@ -127,7 +127,15 @@ namespace dorvero
         // hands a URL or mailto: to the desktop's opener
         private void openUrl(string url)
         {
-            System.Diagnostics.Process.Start(url);
+            try
+            {
+                System.Diagnostics.Process.Start(url);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Mono 6.8 on Linux fails to pass a URL to its opener itself: give it to xdg-open
+                System.Diagnostics.Process.Start("xdg-open", "\"" + url + "\"");
+            }
         }
 
         private void buttonRegister_Click(object sender, EventArgs e)

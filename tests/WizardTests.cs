@@ -168,5 +168,25 @@ namespace dorvero.Tests
             Assert.Contains("Firewall test: FAILED", report);
             Assert.Contains("Service test: FAILED", report);
         }
+
+        [Fact]
+        public void BrandClientNextOpensTheLinkWhenCheckedAndOpensTheDashboard()
+        {
+            string opened = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".peltador-opened");
+            File.Delete(opened);
+            Ui.Click(f, "buttonFinishInstall_Click");
+            for (int i = 0; i < 100 && !File.Exists(opened); i++)
+            {
+                Ui.Pump(50);
+            }
+            Assert.Equal(Ui.Get<LinkLabel>(f, "linkLabel2").Text + "\n", File.ReadAllText(opened));
+            Assert.Equal(1, Reg("SetupDone"));
+            Assert.Same(Ui.Get<TabPage>(f, "tabPageDashboard"), Tab());
+
+            Ui.Get<CheckBox>(f, "checkBoxLaunchWhiteLabel").Checked = false;
+            Ui.Click(f, "buttonFinishInstall_Click");
+            Ui.Pump(500);
+            Assert.Single(File.ReadAllLines(opened));
+        }
     }
 }
