@@ -53,7 +53,7 @@ namespace dorvero.Tests
         // fills the Install Service page and presses Install and Start Service
         void Install()
         {
-            Set("textBoxUser", "backup");
+            Set("textBoxUser", "peltador");
             Set("textBoxPassword", "secret");
             Set("installDataFolder", Path.Combine(Ui.Temp, "accounts"));
             Ui.Get<NumericUpDown>(f, "numericUpDownRegistrationPort").Value = Port;
@@ -132,6 +132,16 @@ namespace dorvero.Tests
             Assert.Equal("localhost", Ui.Get<TextBox>(f, "textBoxTestFQDN").Text);
             Assert.Equal("127.0.0.1", Ui.Get<TextBox>(f, "textBoxTestIP").Text);
             Assert.Same(Ui.Get<TabPage>(f, "tabPageInstall"), Tab());
+        }
+
+        [Fact]
+        public void TestCredentialsRefusesAWrongPasswordAndAcceptsTheRightOne()
+        {
+            Set("textBoxUser", "peltador");
+            Set("textBoxPassword", "wrong");
+            Assert.Contains("Logon failed", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonValidate_Click"))[0]);
+            Set("textBoxPassword", "secret");
+            Assert.Contains("are valid", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonValidate_Click"))[0]);
         }
 
         [Fact]
