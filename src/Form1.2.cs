@@ -88,6 +88,18 @@ namespace dorvero
             buttonRefresh.Enabled = true;
 
             loadSettings();
+            // the wizard's fields, as far as setup has stored them
+            billFirst.Text = (string)loadSetting("RegName", "");
+            billCompany.Text = (string)loadSetting("RegCompany", "");
+            billPhone.Text = (string)loadSetting("RegPhone", "");
+            billEmail.Text = (string)loadSetting("RegEmail", "");
+            textBoxFQDN.Text = (string)loadSetting("FQDN", "");
+            installDataFolder.Text = textBoxFTPRoot.Text;
+            textBoxUser.Text = textBoxServiceAccount.Text;
+            textBoxPassword.Text = textBoxServicePassword.Text;
+            numericUpDownRegistrationPort.Value = numericUpDownLocalPort.Value;
+            numericUpDownRegistrationPort_ValueChanged(sender, e);
+            numericUpDownTestPort.Value = numericUpDownServerPort.Value;
             textBoxOS.Text = Environment.OSVersion.ToString();
             textBoxServer.Text = Environment.MachineName;
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
