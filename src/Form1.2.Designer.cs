@@ -511,6 +511,7 @@ namespace dorvero
             this.textBoxComputerSettings.Size = new System.Drawing.Size(563, 142);
             this.textBoxComputerSettings.TabIndex = 176;
             this.textBoxComputerSettings.WordWrap = false;
+            this.textBoxComputerSettings.TextChanged += new System.EventHandler(this.textBoxComputerSelections_TextChanged);
             // 
             // tabPageAccountSelections
             // 

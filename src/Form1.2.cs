@@ -404,92 +404,238 @@ namespace dorvero
         // fills comboBoxAccount2 with the accounts of the account DB
         private void loadAccounts()
         {
-
+            // "*" (no account) stays first; the account shown stays chosen and is read again
+            string account = comboBoxAccount2.Text;
+            comboBoxAccount2.Items.Clear();
+            comboBoxAccount2.Items.Add("*");
+            foreach (object[] row in Module1.accountQuery("SELECT account FROM accounts ORDER BY account"))
+            {
+                comboBoxAccount2.Items.Add(row[0]);
+            }
+            comboBoxAccount2.SelectedItem = account;
+            if (comboBoxAccount2.SelectedIndex < 0)
+            {
+                comboBoxAccount2.SelectedIndex = 0;
+            }
         }
 
         private void comboBoxAccount2_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // "*" has no row, so every field is emptied
+            object[] row = accountRow(10, "SELECT folder, status, grp, firstname, lastname, organization, email, phone, brand, billcode " +
+                                          "FROM accounts WHERE account=?1", comboBoxAccount2.Text);
+            textBoxClientFolder.Text = (string)row[0];     // its TextChanged loads the .INI
+            comboBoxStatusAccount.SelectedItem = row[1];
+            textBoxGroup.Text = (string)row[2];
+            textBoxClientName.Text = (row[3] + " " + row[4]).Trim();
+            textBoxClientOrganization.Text = (string)row[5];
+            textBoxClientEMail.Text = (string)row[6];
+            textBoxClientPhone.Text = (string)row[7];
+            textBoxClientBrand.Text = (string)row[8];
+            textBoxClientBillCode.Text = (string)row[9];
 
+            // the computers, the first one chosen
+            comboBoxClient1.Items.Clear();
+            comboBoxClient1.Items.Add("*");
+            foreach (object[] c in Module1.accountQuery("SELECT computer FROM computers WHERE account=?1 ORDER BY computer", comboBoxAccount2.Text))
+            {
+                comboBoxClient1.Items.Add(c[0]);
+            }
+            comboBoxClient1.SelectedIndex = comboBoxClient1.Items.Count > 1 ? 1 : 0;
         }
 
         private void comboBoxClient1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            comboBoxStatusComputer.SelectedItem = accountRow(1, "SELECT status FROM computers WHERE account=?1 AND computer=?2",
+                                                             comboBoxAccount2.Text, comboBoxClient1.Text)[0];
+            string sel = System.IO.Path.Combine(textBoxClientFolder.Text, comboBoxClient1.Text + ".SEL");
+            textBoxComputerSelections.Text = System.IO.File.Exists(sel) ? System.IO.File.ReadAllText(sel) : "";
 
+            // what was just read has nothing to save
+            buttonSaveAccountSettings.Enabled = false;
         }
 
         private void comboBoxStatusAccount_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            Module1.accountQuery("UPDATE accounts SET status=?1 WHERE account=?2", comboBoxStatusAccount.Text, comboBoxAccount2.Text);
         }
 
         private void comboBoxStatusComputer_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            Module1.accountQuery("UPDATE computers SET status=?1 WHERE account=?2 AND computer=?3",
+                                 comboBoxStatusComputer.Text, comboBoxAccount2.Text, comboBoxClient1.Text);
         }
 
         private void textBoxGroup_Leave(object sender, EventArgs e)
         {
-
+            Module1.accountQuery("UPDATE accounts SET grp=?1 WHERE account=?2", textBoxGroup.Text, comboBoxAccount2.Text);
         }
 
         private void textBoxComputerSelections_TextChanged(object sender, EventArgs e)
         {
-
+            buttonSaveAccountSettings.Enabled = true;
         }
 
         private void buttonSaveAccountSettings_Click(object sender, EventArgs e)
         {
-
+            System.IO.File.WriteAllText(System.IO.Path.Combine(textBoxClientFolder.Text, comboBoxAccount2.Text + ".INI"), textBoxComputerSettings.Text);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(textBoxClientFolder.Text, comboBoxClient1.Text + ".SEL"), textBoxComputerSelections.Text);
+            buttonSaveAccountSettings.Enabled = false;
         }
 
         private void buttonDeleteAccount_Click(object sender, EventArgs e)
         {
-
+            string account = comboBoxAccount2.Text;
+            if (DialogResult.No == MessageBox.Show("Delete account " + account + " with its computers, its data and its folder " +
+                                                    textBoxClientFolder.Text + "?", "Delete Account", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            {
+                return;
+            }
+            if (System.IO.Directory.Exists(textBoxClientFolder.Text))
+            {
+                System.IO.Directory.Delete(textBoxClientFolder.Text, true);
+            }
+            deleteOperations("account=?1", account);
+            Module1.accountQuery("DELETE FROM computers WHERE account=?1", account);
+            Module1.accountQuery("DELETE FROM accounts WHERE account=?1", account);
+            loadAccounts();
         }
 
         private void buttonDeleteAccountData_Click(object sender, EventArgs e)
         {
-
+            if (DialogResult.No == MessageBox.Show("Delete all backed up data and logs of account " + comboBoxAccount2.Text +
+                                                    "? The account, its settings and selections are kept.", "Flush All Data", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            {
+                return;
+            }
+            // each computer's vault (its versions and logs) is a folder; the .INI and .SEL files stay
+            foreach (string vault in System.IO.Directory.GetDirectories(textBoxClientFolder.Text))
+            {
+                System.IO.Directory.Delete(vault, true);
+            }
         }
 
         private void buttonDeleteComputer_Click(object sender, EventArgs e)
         {
-
+            string account = comboBoxAccount2.Text, computer = comboBoxClient1.Text;
+            if (DialogResult.No == MessageBox.Show("Delete computer " + computer + " of account " + account + " with its data?",
+                                                    "Delete Computer", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            {
+                return;
+            }
+            string vault = System.IO.Path.Combine(textBoxClientFolder.Text, computer);
+            if (System.IO.Directory.Exists(vault))
+            {
+                System.IO.Directory.Delete(vault, true);
+            }
+            System.IO.File.Delete(vault + ".SEL");
+            deleteOperations("account=?1 AND computer=?2", account, computer);
+            Module1.accountQuery("DELETE FROM computers WHERE account=?1 AND computer=?2", account, computer);
+            comboBoxAccount2_SelectedIndexChanged(sender, e);
         }
 
         private void buttonChangeFolder_Click(object sender, EventArgs e)
         {
-
+            // the account's folder goes into the folder chosen
+            if (folderBrowserDialogMove.ShowDialog() == DialogResult.OK)
+            {
+                string folder = System.IO.Path.Combine(folderBrowserDialogMove.SelectedPath, comboBoxAccount2.Text);
+                System.IO.Directory.Move(textBoxClientFolder.Text, folder);
+                Module1.accountQuery("UPDATE accounts SET folder=?1 WHERE account=?2", folder, comboBoxAccount2.Text);
+                comboBoxAccount2_SelectedIndexChanged(sender, e);
+            }
         }
 
         private void buttonRecoverEncryptionKey_Click(object sender, EventArgs e)
         {
-
+            MessageBox.Show("Encryption key of account " + comboBoxAccount2.Text + ": " +
+                            accountRow(1, "SELECT ekey FROM accounts WHERE account=?1", comboBoxAccount2.Text)[0],
+                            "Recover Encryption Key", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void buttonSupportTicket_Click(object sender, EventArgs e)
         {
-
+            // the logs of every computer of the account go to the alerts address
+            string[] logs = System.IO.Directory.GetFiles(textBoxClientFolder.Text, "*.log", System.IO.SearchOption.AllDirectories);
+            string to;
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                to = (string)k.GetValue("AlertsTo", "");
+            }
+            mailAccount(to, "Logs of account " + comboBoxAccount2.Text, "The " + logs.Length + " log files of account " +
+                        comboBoxAccount2.Text + ":\r\n" + string.Join("\r\n", logs), logs);
         }
 
         private void buttonEmail_Click(object sender, EventArgs e)
         {
-
+            mailAccount(textBoxClientEMail.Text, "Your backup account " + comboBoxAccount2.Text, "Dear " + textBoxClientName.Text +
+                        ",\r\n\r\nyour backup account " + comboBoxAccount2.Text + " is " + comboBoxStatusAccount.Text + ".\r\n", new string[0]);
         }
 
         private void buttonRestoreData_Click(object sender, EventArgs e)
         {
-
+            // TODO: enable at the merge of the restore branch, which adds this constructor
+            // new evvodor_restoreform(textBoxClientFolder.Text, comboBoxAccount2.Text, comboBoxClient1.Text, textBoxClientBrand.Text,
+            //                         (string)accountRow(1, "SELECT ekey FROM accounts WHERE account=?1", comboBoxAccount2.Text)[0]).Show();
         }
 
+        // the account's folder changed: the .INI there is shown
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-
+            string ini = System.IO.Path.Combine(textBoxClientFolder.Text, comboBoxAccount2.Text + ".INI");
+            textBoxComputerSettings.Text = System.IO.File.Exists(ini) ? System.IO.File.ReadAllText(ini) : "";
         }
 
         private void tabControlAccountDetails_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // the tab shown is read again from the files, unless an edit waits to be saved
+            if (!buttonSaveAccountSettings.Enabled)
+            {
+                textBox1_TextChanged(sender, e);
+                comboBoxClient1_SelectedIndexChanged(sender, e);
+            }
+        }
 
+        // the first row of a query on the account DB, or nulls when there is none
+        private object[] accountRow(int columns, string sql, params object[] args)
+        {
+            foreach (object[] row in Module1.accountQuery(sql, args))
+            {
+                return row;
+            }
+            return new object[columns];
+        }
+
+        // removes the operations that the condition picks, with their errors, selections and throughput
+        private void deleteOperations(string where, params object[] args)
+        {
+            foreach (string table in new string[] { "op_errors", "op_selections", "op_throughput" })
+            {
+                Module1.accountQuery("DELETE FROM " + table + " WHERE op_id IN (SELECT id FROM operations WHERE " + where + ")", args);
+            }
+            Module1.accountQuery("DELETE FROM operations WHERE " + where, args);
+        }
+
+        // mails through the SMTP settings, or hands a mailto: to the desktop when e-mail is off
+        private void mailAccount(string to, string subject, string body, string[] attachments)
+        {
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
+            {
+                if (Convert.ToInt32(k.GetValue("UseEMail", 0)) == 0)
+                {
+                    openUrl("mailto:" + to + "?subject=" + Uri.EscapeDataString(subject) + "&body=" + Uri.EscapeDataString(body));
+                    return;
+                }
+            }
+            try
+            {
+                sendMail(to, subject, body, attachments);
+                MessageBox.Show("E-mail sent to " + to + ".", subject, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("E-mail to " + to + " failed: " + ex.Message, subject, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         // -------------------------------------------------------------------
