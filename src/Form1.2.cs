@@ -434,6 +434,10 @@ namespace dorvero
             textBoxClientBrand.Text = (string)row[8];
             textBoxClientBillCode.Text = (string)row[9];
 
+            // the account's buttons work once an account is chosen
+            buttonRecoverEncryptionKey.Enabled = buttonDeleteAccount.Enabled = buttonDeleteAccountData.Enabled = buttonChangeFolder.Enabled =
+                buttonSupportTicket.Enabled = buttonEmail.Enabled = comboBoxAccount2.SelectedIndex > 0;
+
             // the computers, the first one chosen
             comboBoxClient1.Items.Clear();
             comboBoxClient1.Items.Add("*");
@@ -450,6 +454,7 @@ namespace dorvero
                                                              comboBoxAccount2.Text, comboBoxClient1.Text)[0];
             string sel = System.IO.Path.Combine(textBoxClientFolder.Text, comboBoxClient1.Text + ".SEL");
             textBoxComputerSelections.Text = System.IO.File.Exists(sel) ? System.IO.File.ReadAllText(sel) : "";
+            buttonDeleteComputer.Enabled = buttonRestoreData.Enabled = comboBoxClient1.SelectedIndex > 0;
 
             // what was just read has nothing to save
             buttonSaveAccountSettings.Enabled = false;
@@ -473,7 +478,8 @@ namespace dorvero
 
         private void textBoxComputerSelections_TextChanged(object sender, EventArgs e)
         {
-            buttonSaveAccountSettings.Enabled = true;
+            // an edit is saved to the chosen computer's files
+            buttonSaveAccountSettings.Enabled = comboBoxClient1.SelectedIndex > 0;
         }
 
         private void buttonSaveAccountSettings_Click(object sender, EventArgs e)
@@ -542,6 +548,7 @@ namespace dorvero
                 string folder = System.IO.Path.Combine(folderBrowserDialogMove.SelectedPath, comboBoxAccount2.Text);
                 System.IO.Directory.Move(textBoxClientFolder.Text, folder);
                 Module1.accountQuery("UPDATE accounts SET folder=?1 WHERE account=?2", folder, comboBoxAccount2.Text);
+                Module1.accountQuery("UPDATE operations SET logfile=replace(logfile, ?1, ?2) WHERE account=?3", textBoxClientFolder.Text, folder, comboBoxAccount2.Text);
                 comboBoxAccount2_SelectedIndexChanged(sender, e);
             }
         }

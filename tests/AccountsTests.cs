@@ -71,6 +71,14 @@ namespace dorvero.Tests
                 Assert.Equal(src + "|1\n", Ui.Get<TextBox>(f, "textBoxComputerSelections").Text);
                 Assert.Equal("Trial", Ui.Get<ComboBox>(f, "comboBoxStatusComputer").Text);
                 Assert.False(Ui.Get<Button>(f, "buttonSaveAccountSettings").Enabled);
+                Assert.True(Ui.Get<Button>(f, "buttonDeleteAccount").Enabled);
+
+                // "*" empties the fields and leaves nothing to act on
+                Ui.Get<ComboBox>(f, "comboBoxAccount2").SelectedIndex = 0;
+                Ui.Get<TextBox>(f, "textBoxComputerSettings").Text = "x";
+                Assert.Equal("", Ui.Get<TextBox>(f, "textBoxClientFolder").Text + Ui.Get<TextBox>(f, "textBoxClientEMail").Text);
+                Assert.False(Ui.Get<Button>(f, "buttonDeleteAccount").Enabled || Ui.Get<Button>(f, "buttonDeleteComputer").Enabled ||
+                             Ui.Get<Button>(f, "buttonSaveAccountSettings").Enabled);
             }
         }
 
@@ -186,6 +194,7 @@ namespace dorvero.Tests
                 t.Dispose();
                 Ui.Call(f, "loadAccounts");
                 Assert.Equal(Path.Combine(dest, "ACME"), Ui.Get<TextBox>(f, "textBoxClientFolder").Text);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM operations WHERE logfile LIKE ?1", Path.Combine(dest, "ACME", "PC1", "logs") + "/%"));
                 Assert.False(Directory.Exists(Folder("ACME")));
                 Assert.StartsWith("Account=ACME", Ui.Get<TextBox>(f, "textBoxComputerSettings").Text);
                 Assert.NotEqual("", Ui.Get<TextBox>(f, "textBoxComputerSelections").Text);
