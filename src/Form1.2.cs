@@ -1301,9 +1301,8 @@ namespace dorvero
 
         private void buttonRestoreData_Click(object sender, EventArgs e)
         {
-            // TODO: enable at the merge of the restore branch, which adds this constructor
-            // new evvodor_restoreform(textBoxClientFolder.Text, comboBoxAccount2.Text, comboBoxClient1.Text, textBoxClientBrand.Text,
-            //                         (string)accountRow(1, "SELECT ekey FROM accounts WHERE account=?1", comboBoxAccount2.Text)[0]).Show();
+            new evvodor_restoreform(textBoxClientFolder.Text, comboBoxAccount2.Text, comboBoxClient1.Text, textBoxClientBrand.Text,
+                                    (string)accountRow(1, "SELECT ekey FROM accounts WHERE account=?1", comboBoxAccount2.Text)[0]).Show();
         }
 
         // the account's folder changed: the .INI there is shown

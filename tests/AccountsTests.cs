@@ -229,7 +229,7 @@ namespace dorvero.Tests
             }
         }
 
-        [Fact(Skip = "enable with the restore form's constructor (restore branch)")]
+        [Fact]
         public void RestoreDataOpensTheRestoreDialog()
         {
             Ui.Reset();
