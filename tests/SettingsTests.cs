@@ -95,7 +95,10 @@ namespace dorvero.Tests
             }
             finally
             {
-                smtpd.Kill();
+                if (!smtpd.HasExited)
+                {
+                    smtpd.Kill();
+                }
             }
         }
 
