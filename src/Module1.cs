@@ -64,7 +64,6 @@ namespace dorvero
         [DllImport(SQLITE, CharSet = CharSet.Unicode)] public static extern int sqlite3_prepare16_v2(sqlite3* db, string sql, int nbytes, out IntPtr stmt, IntPtr tail);
         [DllImport(SQLITE)] public static extern int sqlite3_step(IntPtr stmt);
         [DllImport(SQLITE)] public static extern int sqlite3_finalize(IntPtr stmt);
-        [DllImport(SQLITE)] public static extern int sqlite3_reset(IntPtr stmt);
         [DllImport(SQLITE, CharSet = CharSet.Unicode)] public static extern int sqlite3_bind_text16(IntPtr stmt, int index, string value, int nbytes, IntPtr destructor);
         [DllImport(SQLITE)] public static extern int sqlite3_bind_int64(IntPtr stmt, int index, long value);
         [DllImport(SQLITE)] public static extern int sqlite3_bind_double(IntPtr stmt, int index, double value);
@@ -75,13 +74,12 @@ namespace dorvero
         [DllImport(SQLITE)] public static extern long sqlite3_column_int64(IntPtr stmt, int col);
         [DllImport(SQLITE)] public static extern double sqlite3_column_double(IntPtr stmt, int col);
         [DllImport(SQLITE)] public static extern char* sqlite3_errmsg16(sqlite3* db);
-        [DllImport(SQLITE)] public static extern long sqlite3_last_insert_rowid(sqlite3* db);
         [DllImport(SQLITE)] public static extern int sqlite3_exec(sqlite3* db, [MarshalAs(UnmanagedType.LPStr)] string sql, IntPtr callback, IntPtr arg, IntPtr errmsg);
         [DllImport(SQLITE)] public static extern int sqlite3_busy_timeout(sqlite3* db, int ms);
 
         static readonly IntPtr SQLITE_TRANSIENT = new IntPtr(-1);
 
-        // opens (creating if needed) a DB file; the account DB gets its schema on first open.
+        // opens (creating if needed) a DB file
         public static sqlite3* dbOpen(string path)
         {
             sqlite3* db;
