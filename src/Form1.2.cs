@@ -1301,8 +1301,17 @@ namespace dorvero
 
         private void buttonRestoreData_Click(object sender, EventArgs e)
         {
-            new evvodor_restoreform(textBoxClientFolder.Text, comboBoxAccount2.Text, comboBoxClient1.Text, textBoxClientBrand.Text,
-                                    (string)accountRow(1, "SELECT ekey FROM accounts WHERE account=?1", comboBoxAccount2.Text)[0]).Show();
+            // a computer whose data was flushed has no vault to open
+            try
+            {
+                new evvodor_restoreform(textBoxClientFolder.Text, comboBoxAccount2.Text, comboBoxClient1.Text, textBoxClientBrand.Text,
+                                        (string)accountRow(1, "SELECT ekey FROM accounts WHERE account=?1", comboBoxAccount2.Text)[0]).Show();
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show("Computer " + comboBoxClient1.Text + " has no backed up data to restore: " + ex.Message, "Restore Data",
+                                MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         // the account's folder changed: the .INI there is shown

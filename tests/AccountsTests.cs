@@ -150,6 +150,8 @@ namespace dorvero.Tests
                 Ui.Answer(DialogResult.Yes, () => Ui.Click(f, "buttonDeleteAccountData_Click"));
                 Assert.Equal(new string[] { "ACME.INI", "PC1.SEL" }, Directory.GetFileSystemEntries(Folder("ACME")).Select(Path.GetFileName).OrderBy(n => n));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM computers WHERE account='ACME'"));
+                // with its vault gone, Restore Data says so instead of ending the program
+                Assert.Contains("PC1 has no backed up data", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonRestoreData_Click"))[0]);
             }
         }
 
