@@ -135,6 +135,23 @@ namespace dorvero.Tests
         }
 
         [Fact]
+        public void CheckPortTellsAFreePortFromOneInUse()
+        {
+            Ui.Get<NumericUpDown>(f, "numericUpDownRegistrationPort").Value = Port + 2;
+            Assert.Contains("is free", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonCheckPort_Click"))[0]);
+            System.Net.Sockets.TcpListener busy = new System.Net.Sockets.TcpListener(IPAddress.Loopback, Port + 2);
+            busy.Start();
+            try
+            {
+                Assert.Contains("in use", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonCheckPort_Click"))[0]);
+            }
+            finally
+            {
+                busy.Stop();
+            }
+        }
+
+        [Fact]
         public void TestCredentialsRefusesAWrongPasswordAndAcceptsTheRightOne()
         {
             Set("textBoxUser", "peltador");
