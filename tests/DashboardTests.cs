@@ -160,6 +160,22 @@ namespace dorvero.Tests
         }
 
         [Fact]
+        public void OnlineHelpHandsTheHelpPageToTheOpener()
+        {
+            string opened = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".peltador-opened");
+            File.Delete(opened);
+            using (Form1 f = new Form1())
+            {
+                Ui.Click(f, "buttonDocumentation_Click");
+                for (int i = 0; i < 100 && !File.Exists(opened); i++)
+                {
+                    Ui.Pump(50);
+                }
+                Assert.Equal("https://peltador.example/help\n", File.ReadAllText(opened));
+            }
+        }
+
+        [Fact]
         public void ExportWritesTheShownListAsCsv()
         {
             using (Form1 f = Dashboard())
