@@ -442,19 +442,12 @@ namespace dorvero
 
         private void installDataFolder_Enter(object sender, EventArgs e)
         {
-            installDataFolderBefore = installDataFolder.Text;
+            settingsPathOnEnter = installDataFolder.Text;
         }
 
         private void installDataFolder_Leave(object sender, EventArgs e)
         {
-            if (installDataFolder.Text != installDataFolderBefore)
-            {
-                using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
-                {
-                    k.SetValue("AccountsFolder", installDataFolder.Text);
-                }
-                installDataFolderBefore = installDataFolder.Text;
-            }
+            storePathEdit(installDataFolder, "AccountsFolder");
         }
 
         private void numericUpDownRegistrationPort_ValueChanged(object sender, EventArgs e)
@@ -555,9 +548,6 @@ namespace dorvero
             string state = serviceState();
             labelService.Text = "Service: " + (state == "" ? "not installed" : state);
         }
-
-        // installDataFolder's text when the typed edit began
-        private string installDataFolderBefore = "";
 
         // the Windows logon API behind Test Credentials
         private const int LOGON32_LOGON_NETWORK = 3, LOGON32_PROVIDER_DEFAULT = 0;
@@ -1516,10 +1506,7 @@ namespace dorvero
 
         private void buttonSaveBackupFolder_Leave(object sender, EventArgs e)
         {
-            if (textBoxServiceBackupFolder.Text != settingsPathOnEnter)
-            {
-                storeSetting("BackupFolder", textBoxServiceBackupFolder.Text);
-            }
+            storePathEdit(textBoxServiceBackupFolder, "BackupFolder");
         }
 
         private void buttonSaveCC_Click(object sender, EventArgs e)
@@ -1620,10 +1607,7 @@ namespace dorvero
 
         private void textBoxBatchFile_Leave(object sender, EventArgs e)
         {
-            if (textBoxBatchFile.Text != settingsPathOnEnter)
-            {
-                storeSetting("RegistrationBAT", textBoxBatchFile.Text);
-            }
+            storePathEdit(textBoxBatchFile, "RegistrationBAT");
         }
 
         private void textBoxCCBatchFile_Enter(object sender, EventArgs e)
@@ -1633,10 +1617,7 @@ namespace dorvero
 
         private void textBoxCCBatchFile_Leave(object sender, EventArgs e)
         {
-            if (textBoxCCBatchFile.Text != settingsPathOnEnter)
-            {
-                storeSetting("CCBAT", textBoxCCBatchFile.Text);
-            }
+            storePathEdit(textBoxCCBatchFile, "CCBAT");
         }
 
         private void textBoxCSVFile_Enter(object sender, EventArgs e)
@@ -1646,10 +1627,7 @@ namespace dorvero
 
         private void textBoxCSVFile_Leave(object sender, EventArgs e)
         {
-            if (textBoxCSVFile.Text != settingsPathOnEnter)
-            {
-                storeSetting("RegistrationCSV", textBoxCSVFile.Text);
-            }
+            storePathEdit(textBoxCSVFile, "RegistrationCSV");
         }
 
         private void textBoxDBFile_Enter(object sender, EventArgs e)
@@ -1659,10 +1637,7 @@ namespace dorvero
 
         private void textBoxDBFile_Leave(object sender, EventArgs e)
         {
-            if (textBoxDBFile.Text != settingsPathOnEnter)
-            {
-                storeSetting("DBFile", textBoxDBFile.Text);
-            }
+            storePathEdit(textBoxDBFile, "DBFile");
         }
 
         private void textBoxFTPRoot_Enter(object sender, EventArgs e)
@@ -1672,10 +1647,7 @@ namespace dorvero
 
         private void textBoxFTPRoot_Leave(object sender, EventArgs e)
         {
-            if (textBoxFTPRoot.Text != settingsPathOnEnter)
-            {
-                storeSetting("AccountsFolder", textBoxFTPRoot.Text);
-            }
+            storePathEdit(textBoxFTPRoot, "AccountsFolder");
         }
 
         private void textBoxServerFQDN_Leave(object sender, EventArgs e)
@@ -1690,10 +1662,7 @@ namespace dorvero
 
         private void textBoxServiceCert_Leave(object sender, EventArgs e)
         {
-            if (textBoxServiceCert.Text != settingsPathOnEnter)
-            {
-                storeSetting("ServiceCert", textBoxServiceCert.Text);
-            }
+            storePathEdit(textBoxServiceCert, "ServiceCert");
         }
 
         private void textBoxServiceLog_Enter(object sender, EventArgs e)
@@ -1703,10 +1672,7 @@ namespace dorvero
 
         private void textBoxServiceLog_Leave(object sender, EventArgs e)
         {
-            if (textBoxServiceLog.Text != settingsPathOnEnter)
-            {
-                storeSetting("ServiceLog", textBoxServiceLog.Text);
-            }
+            storePathEdit(textBoxServiceLog, "ServiceLog");
         }
 
         private void textBoxServicePassword_TextChanged(object sender, EventArgs e)
@@ -1715,7 +1681,17 @@ namespace dorvero
         }
 
         // a Settings path as it was when its box got the focus
-        private string settingsPathOnEnter;
+        private string settingsPathOnEnter = "";
+
+        // a typed edit of a path ended: its value is stored when it changed
+        private void storePathEdit(TextBox box, string name)
+        {
+            if (box.Text != settingsPathOnEnter)
+            {
+                storeSetting(name, box.Text);
+                settingsPathOnEnter = box.Text;
+            }
+        }
 
         // one Settings value from the registry, or the default when it is not there
         private object loadSetting(string name, object value)
