@@ -17,19 +17,7 @@ namespace dorvero.Tests
             string src = Path.Combine(Ui.Temp, "src-" + account + "-" + computer);
             Directory.CreateDirectory(src);
             File.WriteAllText(Path.Combine(src, "a.txt"), "data of " + computer);
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "stubs")))
-            {
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            }
-            string args = Path.Combine(root, "stubs/bin/backup-client") + " --accounts " + Path.Combine(Ui.Temp, "accounts") +
-                          " --db " + Path.Combine(Ui.Temp, "accounts.db") + " --account " + account + " --computer " + computer +
-                          " --key K-" + account + " " + string.Join(" ", more) + " " + src;
-            using (Process p = Process.Start(new ProcessStartInfo("python3", args) { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
+            Ui.Backup(account, computer, "K-" + account, string.Join(" ", more), src);
             return src;
         }
 

@@ -14,15 +14,7 @@ namespace dorvero.Tests
     {
         static void Backup(string account, string computer, string status, string brand, string group, string folder)
         {
-            string client = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/bin/backup-client"));
-            ProcessStartInfo psi = new ProcessStartInfo("python3", string.Format("\"{0}\" --accounts \"{1}\" --db \"{2}\" --account {3} --computer {4} --key secret --status {5} --brand {6} --group {7} \"{8}\"",
-                client, Path.Combine(Ui.Temp, "accounts"), Path.Combine(Ui.Temp, "accounts.db"), account, computer, status, brand, group, folder));
-            psi.UseShellExecute = false;
-            using (Process p = Process.Start(psi))
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
+            Ui.Backup(account, computer, "secret", "--status " + status + " --brand " + brand + " --group " + group, folder);
         }
 
         static Form1 Dashboard()

@@ -12,15 +12,7 @@ namespace dorvero.Tests
         // backs up folder as ACME/PC1 with the backup client stand-in
         static void Backup(string folder)
         {
-            string client = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/bin/backup-client");
-            ProcessStartInfo psi = new ProcessStartInfo(client, string.Format("--accounts \"{0}\" --db \"{1}\" --account ACME --computer PC1 --key k1 \"{2}\"",
-                Path.Combine(Ui.Temp, "accounts"), Path.Combine(Ui.Temp, "accounts.db"), folder));
-            psi.UseShellExecute = false;
-            using (Process p = Process.Start(psi))
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
+            Ui.Backup("ACME", "PC1", "k1", "", folder);
         }
 
         // shows the form on that page of the Dashboard

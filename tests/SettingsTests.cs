@@ -67,7 +67,7 @@ namespace dorvero.Tests
             string mail = Path.Combine(Ui.Temp, "mail");
             string signature = Path.Combine(Ui.Temp, "signature.txt");
             File.WriteAllText(signature, "-- Signed by the test");
-            Process smtpd = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Repo(), "stubs", "smtpd") + "\" " + port + " \"" + mail + "\"") { UseShellExecute = false });
+            Process smtpd = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Ui.Stubs, "smtpd") + "\" " + port + " \"" + mail + "\"") { UseShellExecute = false });
             try
             {
                 WaitListening(port);
@@ -100,16 +100,6 @@ namespace dorvero.Tests
                     smtpd.Kill();
                 }
             }
-        }
-
-        static string Repo()
-        {
-            string d = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(d, "stubs")))
-            {
-                d = Path.GetDirectoryName(d.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            return d;
         }
 
         static void WaitListening(int port)

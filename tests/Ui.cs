@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -14,6 +15,22 @@ namespace dorvero.Tests
     static class Ui
     {
         public static string Temp;
+
+        // the repository's stubs/ folder, from the tests' build output
+        public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs"));
+
+        // backs up the folder as ACCOUNT/COMPUTER with the backup client stand-in, into Temp's account DB and accounts folder
+        public static void Backup(string account, string computer, string key, string options, string folder)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("python3", string.Format("\"{0}\" --accounts \"{1}\" --db \"{2}\" --account {3} --computer {4} --key {5} {6} \"{7}\"",
+                Path.Combine(Stubs, "bin", "backup-client"), Path.Combine(Temp, "accounts"), Path.Combine(Temp, "accounts.db"), account, computer, key, options, folder));
+            psi.UseShellExecute = false;
+            using (Process p = Process.Start(psi))
+            {
+                p.WaitForExit();
+                Xunit.Assert.Equal(0, p.ExitCode);
+            }
+        }
 
         // a fresh registry under a temp folder, with the account DB and accounts folder in it
         public static void Reset()

@@ -18,7 +18,7 @@ namespace dorvero.Tests
         public WizardTests()
         {
             Ui.Reset();
-            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "bin"));
+            string bin = Path.Combine(Ui.Stubs, "bin");
             if (!Environment.GetEnvironmentVariable("PATH").StartsWith(bin))
             {
                 Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
