@@ -42,10 +42,22 @@ namespace dorvero
                 }
                 foreach (Control c in transientGUISelections())
                 {
-                    if (c is CheckBox) k.SetValue(c.Name, ((CheckBox)c).Checked ? 1 : 0);
-                    else if (c is RadioButton) k.SetValue(c.Name, ((RadioButton)c).Checked ? 1 : 0);
-                    else if (c is ComboBox) k.SetValue(c.Name, ((ComboBox)c).SelectedIndex);
-                    else k.SetValue(c.Name, (int)((NumericUpDown)c).Value);
+                    if (c is CheckBox)
+                    {
+                        k.SetValue(c.Name, ((CheckBox)c).Checked ? 1 : 0);
+                    }
+                    else if (c is RadioButton)
+                    {
+                        k.SetValue(c.Name, ((RadioButton)c).Checked ? 1 : 0);
+                    }
+                    else if (c is ComboBox)
+                    {
+                        k.SetValue(c.Name, ((ComboBox)c).SelectedIndex);
+                    }
+                    else
+                    {
+                        k.SetValue(c.Name, (int)((NumericUpDown)c).Value);
+                    }
                 }
             }
         }
@@ -79,11 +91,26 @@ namespace dorvero
             buttonRefresh.Enabled = false;
             foreach (Control c in transientGUISelections())
             {
-                if (!saved.ContainsKey(c.Name)) continue;
-                if (c is CheckBox) ((CheckBox)c).Checked = saved[c.Name] != 0;
-                else if (c is RadioButton) ((RadioButton)c).Checked = saved[c.Name] != 0;
-                else if (c is ComboBox) ((ComboBox)c).SelectedIndex = saved[c.Name];
-                else ((NumericUpDown)c).Value = saved[c.Name];
+                if (!saved.ContainsKey(c.Name))
+                {
+                    continue;
+                }
+                if (c is CheckBox)
+                {
+                    ((CheckBox)c).Checked = saved[c.Name] != 0;
+                }
+                else if (c is RadioButton)
+                {
+                    ((RadioButton)c).Checked = saved[c.Name] != 0;
+                }
+                else if (c is ComboBox)
+                {
+                    ((ComboBox)c).SelectedIndex = saved[c.Name];
+                }
+                else
+                {
+                    ((NumericUpDown)c).Value = saved[c.Name];
+                }
             }
             buttonRefresh.Enabled = true;
 
@@ -117,12 +144,30 @@ namespace dorvero
                 }
 
                 // the first unfinished wizard page, or the Dashboard once setup is done
-                if (k.GetValue("RegistrationId") == null) tabControlMain.SelectedTab = tabPageRegister;
-                else if (k.GetValue("FQDN") == null) tabControlMain.SelectedTab = tabPageFQDN;
-                else if (k.GetValue("ServiceInstalled") == null) tabControlMain.SelectedTab = tabPageInstall;
-                else if (k.GetValue("Verified") == null) tabControlMain.SelectedTab = tabPageVerify;
-                else if (k.GetValue("SetupDone") == null) tabControlMain.SelectedTab = tabPageBrandClient;
-                else tabControlMain.SelectedTab = tabPageDashboard;
+                if (k.GetValue("RegistrationId") == null)
+                {
+                    tabControlMain.SelectedTab = tabPageRegister;
+                }
+                else if (k.GetValue("FQDN") == null)
+                {
+                    tabControlMain.SelectedTab = tabPageFQDN;
+                }
+                else if (k.GetValue("ServiceInstalled") == null)
+                {
+                    tabControlMain.SelectedTab = tabPageInstall;
+                }
+                else if (k.GetValue("Verified") == null)
+                {
+                    tabControlMain.SelectedTab = tabPageVerify;
+                }
+                else if (k.GetValue("SetupDone") == null)
+                {
+                    tabControlMain.SelectedTab = tabPageBrandClient;
+                }
+                else
+                {
+                    tabControlMain.SelectedTab = tabPageDashboard;
+                }
             }
             timerServiceStatus.Start();
         }
@@ -170,7 +215,7 @@ namespace dorvero
             string dnsText, firewallText, serviceText = "no answer";
             try
             {
-                System.Net.IPAddress[] addresses = System.Net.Dns.GetHostAddresses(fqdn);
+                IPAddress[] addresses = Dns.GetHostAddresses(fqdn);
                 dns = Array.Exists(addresses, a => a.ToString() == textBoxIP.Text);
                 dnsText = fqdn + " resolves to " + string.Join(", ", Array.ConvertAll(addresses, a => a.ToString())) + ", public IP is " + textBoxIP.Text;
             }
@@ -273,7 +318,7 @@ namespace dorvero
                 string id;
                 try
                 {
-                    using (System.Net.WebClient web = new System.Net.WebClient())
+                    using (WebClient web = new WebClient())
                     {
                         id = System.Text.Encoding.UTF8.GetString(web.UploadValues((string)k.GetValue("RegistrationURL", ""), values)).Trim();
                     }
@@ -348,7 +393,7 @@ namespace dorvero
             string fqdn = textBoxInitialFQDN.Text.Trim();
             try
             {
-                System.Net.IPAddress[] addresses = System.Net.Dns.GetHostAddresses(fqdn);
+                IPAddress[] addresses = Dns.GetHostAddresses(fqdn);
                 string found = string.Join(", ", Array.ConvertAll(addresses, a => a.ToString()));
                 if (Array.Exists(addresses, a => a.ToString() == textBoxIP.Text))
                 {
@@ -420,7 +465,7 @@ namespace dorvero
             {
                 using (System.Net.Sockets.Socket s = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp))
                 {
-                    s.Bind(new System.Net.IPEndPoint(System.Net.IPAddress.Any, port));
+                    s.Bind(new IPEndPoint(IPAddress.Any, port));
                 }
                 MessageBox.Show("TCP port " + port + " is free.", "Check Port", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -459,6 +504,12 @@ namespace dorvero
         private void buttonInstallService_Click(object sender, EventArgs e)
         {
             string folder = installDataFolder.Text;
+            if (folder.Trim() == "")
+            {
+                MessageBox.Show("Please enter the Account (data) folder.", "Install Service", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                installDataFolder.Focus();
+                return;
+            }
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
             {
                 k.SetValue("ServiceAccount", textBoxUser.Text);
@@ -475,15 +526,8 @@ namespace dorvero
                 }
             }
             System.IO.Directory.CreateDirectory(folder);
-            // create the service, or change its settings when it is there already, then start it
-            string output = scExec((serviceState() == "" ? "create " : "config ") + Module1.serviceName
-                + " binPath= \"" + System.IO.Path.Combine(Application.StartupPath, "PeltaDorService.exe") + "\""
-                + " obj= \"" + textBoxUser.Text + "\" password= \"" + textBoxPassword.Text + "\" start= auto");
-            output += scExec("start " + Module1.serviceName);
-            string state = serviceState();
-            if (state != "RUNNING" && state != "START_PENDING")
+            if (!configureService(textBoxUser.Text, textBoxPassword.Text, "Install Service"))
             {
-                MessageBox.Show("The service could not be installed and started:\r\n" + output, "Install Service", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
@@ -492,6 +536,28 @@ namespace dorvero
             }
             timerServiceStatus_Tick(sender, e);
             tabControlMain.SelectedTab = tabPageVerify;
+        }
+
+        // creates the service, or changes its settings when it is there already, then (re)starts it so
+        // that it reads the stored settings; a start that fails is reported under title
+        private bool configureService(string user, string password, string title)
+        {
+            string state = serviceState();
+            string output = scExec((state == "" ? "create " : "config ") + Module1.serviceName
+                + " binPath= \"" + System.IO.Path.Combine(Application.StartupPath, "PeltaDorService.exe") + "\""
+                + " obj= \"" + user + "\" password= \"" + password + "\" start= auto");
+            if (state == "RUNNING" || state == "START_PENDING")
+            {
+                output += scExec("stop " + Module1.serviceName);
+            }
+            output += scExec("start " + Module1.serviceName);
+            state = serviceState();
+            if (state != "RUNNING" && state != "START_PENDING")
+            {
+                MessageBox.Show("The service could not be configured and started:\r\n" + output, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            return true;
         }
 
         private void buttonText_Click(object sender, EventArgs e)
@@ -569,11 +635,11 @@ namespace dorvero
             buttonRefresh.Enabled = false;
             fillBrands(comboBoxBrand, radioButtonGroup1.Checked);
             fillBrands(comboBoxBrand1, radioButtonGroup2.Checked);
-            System.Collections.Generic.List<ListViewItem> transfers = new System.Collections.Generic.List<ListViewItem>();
-            System.Collections.Generic.List<ListViewItem> storage = new System.Collections.Generic.List<ListViewItem>();
-            System.Collections.Generic.HashSet<string> seen = new System.Collections.Generic.HashSet<string>();
-            System.Collections.Generic.HashSet<string> seenUpload = new System.Collections.Generic.HashSet<string>();
-            System.Collections.Generic.HashSet<string> seenStorage = new System.Collections.Generic.HashSet<string>();
+            List<ListViewItem> transfers = new List<ListViewItem>();
+            List<ListViewItem> storage = new List<ListViewItem>();
+            HashSet<string> seen = new HashSet<string>();
+            HashSet<string> seenUpload = new HashSet<string>();
+            HashSet<string> seenStorage = new HashSet<string>();
             DateTime old = DateTime.Now.AddDays(-(double)numericUpDownRedDays.Value);
             long files = 0, bytes = 0, errors = 0;
             double selectedMB = 0, localMB = 0;
@@ -688,7 +754,7 @@ namespace dorvero
                         log = (string)k.GetValue("ServiceLog", "");
                     }
                     webBrowserServer.DocumentText = "<html><body><pre>" +
-                        System.Net.WebUtility.HtmlEncode(System.IO.File.Exists(log) ? System.IO.File.ReadAllText(log) : "") + "</pre></body></html>";
+                        WebUtility.HtmlEncode(System.IO.File.Exists(log) ? System.IO.File.ReadAllText(log) : "") + "</pre></body></html>";
                     break;
             }
         }
@@ -1004,7 +1070,7 @@ namespace dorvero
 
             // the log goes to the browser as a plain text page (none when its file is gone)
             historyLog = System.IO.File.Exists(cells[17]) ? System.IO.File.ReadAllText(cells[17]) : "";
-            webBrowserLog.DocumentText = "<html><body><pre>" + System.Net.WebUtility.HtmlEncode(historyLog) + "</pre></body></html>";
+            webBrowserLog.DocumentText = "<html><body><pre>" + WebUtility.HtmlEncode(historyLog) + "</pre></body></html>";
         }
 
         private void buttonBrowserSave_Click(object sender, EventArgs e)
@@ -1093,19 +1159,11 @@ namespace dorvero
 
         private void listViewConnections_ColumnClick(object sender, ColumnClickEventArgs e)
         {
-            // a second click on the same column reverses the order
-            connectionsSortDescending = e.Column == connectionsSortColumn && !connectionsSortDescending;
-            connectionsSortColumn = e.Column;
-            int sign = connectionsSortDescending ? -1 : 1;
-            listViewConnections.ListViewItemSorter = System.Collections.Generic.Comparer<object>.Create((a, b) =>
-                sign * string.CompareOrdinal(((ListViewItem)a).SubItems[e.Column].Text, ((ListViewItem)b).SubItems[e.Column].Text));
+            sortList(listViewConnections, e.Column);
         }
 
         // the log of the operation shown in History, as handed to webBrowserLog
         private string historyLog = "";
-        // the column listViewConnections is sorted by, and its direction
-        private int connectionsSortColumn = -1;
-        private bool connectionsSortDescending;
 
         // -------------------------------------------------------------------
         //                          dashboard: accounts
@@ -1170,15 +1228,22 @@ namespace dorvero
             buttonSaveAccountSettings.Enabled = false;
         }
 
+        // a status is stored only when the combo holds one: a stored status that is not an item leaves none chosen
         private void comboBoxStatusAccount_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Module1.accountQuery("UPDATE accounts SET status=?1 WHERE account=?2", comboBoxStatusAccount.Text, comboBoxAccount2.Text);
+            if (comboBoxStatusAccount.SelectedIndex >= 0)
+            {
+                Module1.accountQuery("UPDATE accounts SET status=?1 WHERE account=?2", comboBoxStatusAccount.Text, comboBoxAccount2.Text);
+            }
         }
 
         private void comboBoxStatusComputer_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Module1.accountQuery("UPDATE computers SET status=?1 WHERE account=?2 AND computer=?3",
-                                 comboBoxStatusComputer.Text, comboBoxAccount2.Text, comboBoxClient1.Text);
+            if (comboBoxStatusComputer.SelectedIndex >= 0)
+            {
+                Module1.accountQuery("UPDATE computers SET status=?1 WHERE account=?2 AND computer=?3",
+                                     comboBoxStatusComputer.Text, comboBoxAccount2.Text, comboBoxClient1.Text);
+            }
         }
 
         private void textBoxGroup_Leave(object sender, EventArgs e)
@@ -1256,7 +1321,16 @@ namespace dorvero
             if (folderBrowserDialogMove.ShowDialog() == DialogResult.OK)
             {
                 string folder = System.IO.Path.Combine(folderBrowserDialogMove.SelectedPath, comboBoxAccount2.Text);
-                System.IO.Directory.Move(textBoxClientFolder.Text, folder);
+                try
+                {
+                    System.IO.Directory.Move(textBoxClientFolder.Text, folder);
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show("Account " + comboBoxAccount2.Text + " cannot be moved to " + folder + ": " + ex.Message, "Move Account",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 Module1.accountQuery("UPDATE accounts SET folder=?1 WHERE account=?2", folder, comboBoxAccount2.Text);
                 Module1.accountQuery("UPDATE operations SET logfile=replace(logfile, ?1, ?2) WHERE account=?3", textBoxClientFolder.Text, folder, comboBoxAccount2.Text);
                 comboBoxAccount2_SelectedIndexChanged(sender, e);
@@ -1471,7 +1545,7 @@ namespace dorvero
                 smtp.EnableSsl = checkBoxSSLRequired.Checked || checkBoxTLSRequired.Checked;
                 if (textBoxSMTPAccount.Text != "")
                 {
-                    smtp.Credentials = new System.Net.NetworkCredential(textBoxSMTPAccount.Text, textBoxSMTPPassword.Text);
+                    smtp.Credentials = new NetworkCredential(textBoxSMTPAccount.Text, textBoxSMTPPassword.Text);
                 }
                 smtp.Send(m);
             }
@@ -1542,8 +1616,10 @@ namespace dorvero
         private void buttonSave_Click(object sender, EventArgs e)
         {
             saveSettings();
-            scExec("stop " + Module1.serviceName);
-            MessageBox.Show("The settings were saved and the service restarted:\r\n\r\n" + scExec("start " + Module1.serviceName), "Save Settings");
+            if (configureService(textBoxServiceAccount.Text, textBoxServicePassword.Text, "Save Settings"))
+            {
+                MessageBox.Show("The settings were saved and the service restarted.", "Save Settings", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         private void buttonServerTest_Click(object sender, EventArgs e)

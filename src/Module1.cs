@@ -46,6 +46,7 @@ namespace dorvero
     {
         public static int wait_count = 0;   // nesting of the wait cursor
         public static double* progress = null;   // progress of the running restore (0..1), read by the restore form
+        public static char* cache = null;        // folder of the restore form where decrypted copies are put before their move into place
 
         // registry keys (HKEY_CURRENT_USER): the service's settings, read by the service too,
         // and the console's own window and filter choices.
@@ -108,11 +109,26 @@ namespace dorvero
                 for (int i = 0; i < args.Length; i++)
                 {
                     object a = args[i];
-                    if (a == null) sqlite3_bind_null(stmt, i + 1);
-                    else if (a is string) sqlite3_bind_text16(stmt, i + 1, (string)a, -1, SQLITE_TRANSIENT);
-                    else if (a is double || a is float) sqlite3_bind_double(stmt, i + 1, Convert.ToDouble(a));
-                    else if (a is bool) sqlite3_bind_int64(stmt, i + 1, (bool)a ? 1 : 0);
-                    else sqlite3_bind_int64(stmt, i + 1, Convert.ToInt64(a));
+                    if (a == null)
+                    {
+                        sqlite3_bind_null(stmt, i + 1);
+                    }
+                    else if (a is string)
+                    {
+                        sqlite3_bind_text16(stmt, i + 1, (string)a, -1, SQLITE_TRANSIENT);
+                    }
+                    else if (a is double || a is float)
+                    {
+                        sqlite3_bind_double(stmt, i + 1, Convert.ToDouble(a));
+                    }
+                    else if (a is bool)
+                    {
+                        sqlite3_bind_int64(stmt, i + 1, (bool)a ? 1 : 0);
+                    }
+                    else
+                    {
+                        sqlite3_bind_int64(stmt, i + 1, Convert.ToInt64(a));
+                    }
                 }
                 int rc;
                 while ((rc = sqlite3_step(stmt)) == SQLITE_ROW)
@@ -296,7 +312,8 @@ namespace dorvero
 
         // restores the selections saved in the vault's files.db under user_file_id
         // (restore_selections: path, subdirs) into restore_path, each selected file or folder under
-        // its own name; buffer is the log file to append to. Updates progress and stage, stops
+        // its own name; buffer is the log file to append to. Each file is decrypted into cache (the
+        // temp folder when none is set), then moved into place. Updates progress and stage, stops
         // when *cancel is set; returns the number of errors.
         public static int restoreFiles(long user_file_id, bool flag_overwrite, bool flag_restore_all_file_versions,
                                        int flag_restore_before_after, long before_after_time, char* vault, char* buffer,
@@ -308,6 +325,7 @@ namespace dorvero
             string log = new string(buffer);
             string to = new string(restore_path);
             string key = new string(password, 0, strlen(password), System.Text.Encoding.UTF8);
+            string copies = cache != null ? new string(cache) : Path.GetTempPath();
             int errors = 0;
             int i;
 
@@ -361,8 +379,12 @@ namespace dorvero
                 try
                 {
                     byte[] plain = vaultDecrypt(dir, (long)jobs[i][0], key, (string)jobs[i][2]);
+                    string copy = Path.Combine(copies, Path.GetRandomFileName());
+                    Directory.CreateDirectory(copies);
+                    File.WriteAllBytes(copy, plain);
                     Directory.CreateDirectory(Path.GetDirectoryName(dest));
-                    File.WriteAllBytes(dest, plain);
+                    File.Delete(dest);
+                    File.Move(copy, dest);
                     File.SetLastWriteTime(dest, DateTime.Parse((string)jobs[i][3]));
                     restoreLog(log, "Restored " + dest + " (" + plain.Length + " bytes, version " + jobs[i][0] + ")");
                 }

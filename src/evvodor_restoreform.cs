@@ -174,7 +174,7 @@ namespace dorvero
         }
 
         // shows the restore log, HTML-encoded
-        private unsafe void RefreshLog()
+        unsafe private void RefreshLog()
         {
             string text = "";
             string name = new string(log);
@@ -190,6 +190,8 @@ namespace dorvero
 
         unsafe private void releaseResources()
         {
+            // the timer reads the buffers freed here
+            timer1.Stop();
             if (fsdb != null)
             {
                 Module1.sqlite3_close(fsdb->db);
@@ -204,6 +206,10 @@ namespace dorvero
                     Module1.progress = null;
                 }
                 Marshal.FreeHGlobal((IntPtr)progress);
+                if (Module1.cache == cache)
+                {
+                    Module1.cache = null;
+                }
                 Marshal.FreeHGlobal((IntPtr)restoreSortColumnAscending);
                 Marshal.FreeHGlobal((IntPtr)drag_restore);
                 Marshal.FreeHGlobal((IntPtr)vault);
@@ -254,6 +260,11 @@ namespace dorvero
         // restores them on hThread
         unsafe private void buttonRestore_Click(object sender, EventArgs e)
         {
+            // one restore at a time: a second one would write the same log
+            if (restoring)
+            {
+                return;
+            }
             if (listViewRestoreSelections.Items.Count == 0 || textBoxFolderRestore.Text == "")
             {
                 MessageBox.Show("Please add paths to restore and choose the folder to restore to."
@@ -287,6 +298,7 @@ namespace dorvero
 
             *progress = 0;
             Module1.progress = progress;
+            Module1.cache = cache;
             lastperc = 0;
             restoring = true;
             labelRestoreLocation.Text = "Restoring to: " + textBoxFolderRestore.Text;
