@@ -21,11 +21,11 @@ namespace dorvero.Tests
             return src;
         }
 
-        // a form with the accounts loaded and ACCOUNT chosen
+        // a form on the Accounts page with ACCOUNT chosen
         static Form1 Open(string account)
         {
             Form1 f = new Form1();
-            Ui.Call(f, "loadAccounts");
+            Ui.Show(f, "tabPageAccounts2");
             Ui.Get<ComboBox>(f, "comboBoxAccount2").SelectedItem = account;
             return f;
         }
@@ -81,7 +81,7 @@ namespace dorvero.Tests
                 Ui.Get<ComboBox>(f, "comboBoxStatusComputer").SelectedItem = "Test";
                 Ui.Get<TextBox>(f, "textBoxGroup").Text = "East";
                 Ui.Click(f, "textBoxGroup_Leave");
-                Ui.Call(f, "loadAccounts");
+                Ui.Click(f, "button1_Click");
                 Assert.Equal("Blocked", Ui.Get<ComboBox>(f, "comboBoxStatusAccount").Text);
                 Assert.Equal("Test", Ui.Get<ComboBox>(f, "comboBoxStatusComputer").Text);
                 Assert.Equal("East", Ui.Get<TextBox>(f, "textBoxGroup").Text);
@@ -182,7 +182,7 @@ namespace dorvero.Tests
                 };
                 Ui.Click(f, "buttonChangeFolder_Click");
                 t.Dispose();
-                Ui.Call(f, "loadAccounts");
+                Ui.Click(f, "button1_Click");
                 Assert.Equal(Path.Combine(dest, "ACME"), Ui.Get<TextBox>(f, "textBoxClientFolder").Text);
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM operations WHERE logfile LIKE ?1", Path.Combine(dest, "ACME", "PC1", "logs") + "/%"));
                 Assert.False(Directory.Exists(Folder("ACME")));
@@ -207,16 +207,28 @@ namespace dorvero.Tests
         {
             Ui.Reset();
             Backup("ACME", "PC1", "--email ann@acme.test");
+            string mail = Path.Combine(Ui.Temp, "mail");
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Module1.regServer))
             {
                 k.SetValue("UseEMail", 1);
                 k.SetValue("AlertsTo", "alerts@server.test");
+                k.SetValue("SMTPServer", "127.0.0.1");
+                k.SetValue("SMTPPort", 19413);
+                k.SetValue("EMailFrom", "server@example.com");
             }
-            using (Form1 f = Open("ACME"))
+            Ui.Smtpd(19413, mail, () =>
             {
-                Assert.Contains("alerts@server.test", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonSupportTicket_Click"))[0]);
-                Assert.Contains("ann@acme.test", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonEmail_Click"))[0]);
-            }
+                using (Form1 f = Open("ACME"))
+                {
+                    Assert.Contains("sent to alerts@server.test", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonSupportTicket_Click"))[0]);
+                    Assert.Contains("sent to ann@acme.test", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonEmail_Click"))[0]);
+                }
+                string[] stored = Directory.GetFiles(mail).OrderBy(n => n).Select(File.ReadAllText).ToArray();
+                Assert.Equal(2, stored.Length);
+                Assert.Contains("X-Envelope-To: <alerts@server.test>\r\n", stored[0]);
+                Assert.Contains("name=" + Path.GetFileName(Directory.GetFiles(Path.Combine(Folder("ACME"), "PC1", "logs")).Single()), stored[0]);
+                Assert.Contains("X-Envelope-To: <ann@acme.test>\r\n", stored[1]);
+            });
         }
 
         [Fact]
@@ -227,7 +239,8 @@ namespace dorvero.Tests
             using (Form1 f = Open("ACME"))
             {
                 Ui.Click(f, "buttonRestoreData_Click");
-                Assert.Contains(Application.OpenForms.Cast<Form>(), x => x is evvodor_restoreform);
+                evvodor_restoreform restore = Assert.Single(Application.OpenForms.OfType<evvodor_restoreform>());
+                restore.Close();
             }
         }
     }

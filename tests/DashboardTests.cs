@@ -123,8 +123,6 @@ namespace dorvero.Tests
             using (Form1 f = Dashboard())
             {
                 ComboBox client = Ui.Get<ComboBox>(f, "comboBoxClient"), account = Ui.Get<ComboBox>(f, "comboBoxAccount2");
-                client.Items.AddRange(new object[] { "ALPHA/PC1", "BETA/PC2" });
-                account.Items.AddRange(new object[] { "ALPHA", "BETA" });
                 Ui.Get<ListView>(f, "listViewOverview").Items[1].Selected = true;
                 Ui.Click(f, "listViewOverview_SelectedIndexChanged");
                 Assert.Equal("ALPHA/PC1", client.Text);

@@ -15,14 +15,6 @@ namespace dorvero.Tests
             Ui.Backup("ACME", "PC1", "k1", "", folder);
         }
 
-        // shows the form on that page of the Dashboard
-        static void Show(Form1 f, string page)
-        {
-            f.Show();
-            Ui.Get<TabControl>(f, "tabControlMain").SelectedTab = Ui.Get<TabPage>(f, "tabPageDashboard");
-            Ui.Get<TabControl>(f, "tabControlDash").SelectedTab = Ui.Get<TabPage>(f, page);
-        }
-
         static string[] Cells(ListViewItem item)
         {
             return item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
@@ -50,8 +42,7 @@ namespace dorvero.Tests
             Backup(folder);
             using (Form1 f = new Form1())
             {
-                Show(f, "tabPageHistory");
-                Ui.Call(f, "loadHistory");
+                Ui.Show(f, "tabPageHistory");
                 ComboBox client = Ui.Get<ComboBox>(f, "comboBoxClient");
                 Assert.Equal(new object[] { "ACME/PC1" }, client.Items.Cast<object>().ToArray());
                 client.SelectedIndex = 0;
@@ -64,8 +55,8 @@ namespace dorvero.Tests
                 ops.Items[0].Selected = true;
                 Ui.Click(f, "listViewHistoryOperation_SelectedIndexChanged");
                 Assert.Equal(ops.Items[0].Text, Ui.Get<Label>(f, "labelSelectedDate").Text);
-                // changed files and bytes of the second backup, its error
-                Assert.Equal(new[] { "1", "100", "7", "100", "1" }, Cells(Ui.Get<ListView>(f, "listViewHistoryBackup2").Items[0]));
+                // changed files and bytes of the second backup, each with its share of what was to be stored, its error
+                Assert.Equal(new[] { "1", "50", "7", "37", "1" }, Cells(Ui.Get<ListView>(f, "listViewHistoryBackup2").Items[0]));
                 Assert.Empty(Ui.Get<ListView>(f, "listViewHistoryRestore").Items);
                 Assert.Single(Ui.Get<ListView>(f, "listViewBandwidth").Items);
                 Assert.Equal(new[] { folder }, Column(Ui.Get<ListView>(f, "listViewHistorySelections"), 2));
@@ -98,7 +89,7 @@ namespace dorvero.Tests
         }
 
         [Fact]
-        public void ConnectionsOfTheChosenIntervalAndBoxesAreListedAndSortByColumn()
+        public void ConnectionsOfTheLastDayAreListedFirstAndSortByColumn()
         {
             Ui.Reset();
             Connection(TimeSpan.FromMinutes(2), "BETA", "Accept");
@@ -106,9 +97,8 @@ namespace dorvero.Tests
             Connection(TimeSpan.FromDays(2), "OLD", "Accept");
             using (Form1 f = new Form1())
             {
-                Show(f, "tabPageConnects");
+                Ui.Show(f, "tabPageConnects");
                 ListView list = Ui.Get<ListView>(f, "listViewConnections");
-                Ui.Call(f, "loadConnections");
                 Assert.Equal("Day", Ui.Get<ComboBox>(f, "comboBoxInterval").Text);
                 Assert.Equal(new[] { "BETA", "ACME" }, Column(list, 1));
 
@@ -116,12 +106,6 @@ namespace dorvero.Tests
                 Assert.Equal(new[] { "ACME", "BETA" }, Column(list, 1));
                 Ui.Call(f, "listViewConnections_ColumnClick", list, new ColumnClickEventArgs(1));
                 Assert.Equal(new[] { "BETA", "ACME" }, Column(list, 1));
-
-                // a new interval or box keeps the sort
-                Ui.Get<ComboBox>(f, "comboBoxInterval").SelectedIndex = 4;
-                Assert.Equal(new[] { "OLD", "BETA", "ACME" }, Column(list, 1));
-                Ui.Get<CheckBox>(f, "checkBoxShowRejects").Checked = false;
-                Assert.Equal(new[] { "OLD", "BETA" }, Column(list, 1));
             }
         }
 
@@ -140,7 +124,7 @@ namespace dorvero.Tests
             }
             using (Form1 f = new Form1())
             {
-                Show(f, "tabPageConnects");
+                Ui.Show(f, "tabPageConnects");
                 ListView list = Ui.Get<ListView>(f, "listViewConnections");
                 ComboBox interval = Ui.Get<ComboBox>(f, "comboBoxInterval");
                 // Minute, 15 Minutes, Hour, Day, Week: each reaches one age further

@@ -46,6 +46,45 @@ namespace dorvero.Tests
             }
         }
 
+        // shows the form on that page as a click on its tab does: a Dashboard page through the Dashboard tab
+        public static void Show(Form1 f, string page)
+        {
+            TabPage p = Get<TabPage>(f, page);
+            TabControl dash = Get<TabControl>(f, "tabControlDash");
+            f.Show();
+            Get<TabControl>(f, "tabControlMain").SelectedTab = p.Parent == dash ? Get<TabPage>(f, "tabPageDashboard") : p;
+            dash.SelectedTab = p.Parent == dash ? p : dash.SelectedTab;
+        }
+
+        // runs action while the SMTP stand-in listens on port, storing each message in folder
+        public static void Smtpd(int port, string folder, Action action)
+        {
+            Process smtpd = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, "smtpd") + "\" " + port + " \"" + folder + "\"") { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 100; i++)
+                {
+                    try
+                    {
+                        new System.Net.Sockets.TcpClient("127.0.0.1", port).Close();
+                        break;
+                    }
+                    catch (System.Net.Sockets.SocketException)
+                    {
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }
+                action();
+            }
+            finally
+            {
+                if (!smtpd.HasExited)
+                {
+                    smtpd.Kill();
+                }
+            }
+        }
+
         public static object Call(object target, string name, params object[] args)
         {
             MethodInfo m = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);

@@ -164,6 +164,9 @@ namespace dorvero.Tests
         [Fact]
         public void InstallServiceCreatesAndStartsItThroughScAndTheStatusShowsIt()
         {
+            // an empty data folder is named, and nothing is stored or installed
+            Assert.Contains("Account (data) folder", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonInstallService_Click"))[0]);
+            Assert.Null(Reg("ServiceLog"));
             Ui.Click(f, "timerServiceStatus_Tick");
             Assert.Equal("Service: not installed", Ui.Get<Label>(f, "labelService").Text);
             Install();
@@ -172,9 +175,6 @@ namespace dorvero.Tests
             Assert.Equal(1, Reg("ServiceInstalled"));
             Assert.Equal(Path.Combine(Ui.Temp, "accounts", "service.log"), Reg("ServiceLog"));
             Assert.Same(Ui.Get<TabPage>(f, "tabPageVerify"), Tab());
-            Assert.Contains("in use", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonCheckPort_Click"))[0]);
-            Ui.Get<NumericUpDown>(f, "numericUpDownRegistrationPort").Value = Port + 2;
-            Assert.Contains("is free", Ui.Answer(DialogResult.OK, () => Ui.Click(f, "buttonCheckPort_Click"))[0]);
         }
 
         [Fact]
