@@ -52,8 +52,15 @@ namespace dorvero.Tests
             TabPage p = Get<TabPage>(f, page);
             TabControl dash = Get<TabControl>(f, "tabControlDash");
             f.Show();
-            Get<TabControl>(f, "tabControlMain").SelectedTab = p.Parent == dash ? Get<TabPage>(f, "tabPageDashboard") : p;
-            dash.SelectedTab = p.Parent == dash ? p : dash.SelectedTab;
+            if (p.Parent == dash)
+            {
+                Get<TabControl>(f, "tabControlMain").SelectedTab = Get<TabPage>(f, "tabPageDashboard");
+                dash.SelectedTab = p;
+            }
+            else
+            {
+                Get<TabControl>(f, "tabControlMain").SelectedTab = p;
+            }
         }
 
         // runs action while the SMTP stand-in listens on port, storing each message in folder
