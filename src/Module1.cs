@@ -325,7 +325,7 @@ namespace dorvero
             string log = new string(buffer);
             string to = new string(restore_path);
             string key = new string(password, 0, strlen(password), System.Text.Encoding.UTF8);
-            string copies = cache != null ? new string(cache) : Path.GetTempPath();
+            string copies = cache != null && new string(cache).Trim() != "" ? new string(cache) : Path.GetTempPath();
             int errors = 0;
             int i;
 
@@ -376,10 +376,11 @@ namespace dorvero
                     restoreLog(log, "Skipped " + dest + " (exists)");
                     continue;
                 }
+                string copy = null;
                 try
                 {
                     byte[] plain = vaultDecrypt(dir, (long)jobs[i][0], key, (string)jobs[i][2]);
-                    string copy = Path.Combine(copies, Path.GetRandomFileName());
+                    copy = Path.Combine(copies, Path.GetRandomFileName());
                     Directory.CreateDirectory(copies);
                     File.WriteAllBytes(copy, plain);
                     Directory.CreateDirectory(Path.GetDirectoryName(dest));
@@ -397,6 +398,10 @@ namespace dorvero
                 {
                     restoreLog(log, "Error: " + dest + ": " + e.Message);
                     errors++;
+                    if (File.Exists(copy))
+                    {
+                        File.Delete(copy);
+                    }
                 }
             }
             if (progress != null)
