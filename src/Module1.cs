@@ -349,7 +349,15 @@ namespace dorvero
                         errors++;
                         continue;
                     }
-                    restoreCollect(&r, file_id, Path.Combine(to, Path.GetFileName(path.TrimEnd(Path.DirectorySeparatorChar))), (long)sel[1] != 0, jobs);
+                    try
+                    {
+                        restoreCollect(&r, file_id, Path.Combine(to, Path.GetFileName(path.TrimEnd(Path.DirectorySeparatorChar))), (long)sel[1] != 0, jobs);
+                    }
+                    catch (Exception e)
+                    {
+                        restoreLog(log, "Error: " + path + ": " + e.Message);
+                        errors++;
+                    }
                 }
             }
             finally

@@ -194,6 +194,18 @@ namespace dorvero.Tests
         }
 
         [Fact]
+        public void FileWhereASubfolderGoesIsCountedAndLoggedAndTheOtherFileRestored()
+        {
+            string to = Path.Combine(Ui.Temp, "blocked");
+            Directory.CreateDirectory(Path.Combine(to, "docs"));
+            File.WriteAllText(Path.Combine(to, "docs", "sub"), "mine");
+            Assert.Equal(1, Restore(to, true, false, 0, DateTime.Now, Key));
+            Assert.Equal(V2, File.ReadAllText(Path.Combine(to, "docs", "a.txt")));
+            Assert.Contains("Error: " + source + Path.DirectorySeparatorChar + ": ", Log());
+            Assert.Contains("Restore ended: 1 of 1 file versions, 1 errors", Log());
+        }
+
+        [Fact]
         public void WrongKeyIsCountedAndLoggedAndWritesNothing()
         {
             string to = Path.Combine(Ui.Temp, "wrong");
