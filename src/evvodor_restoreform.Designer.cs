@@ -351,7 +351,7 @@ namespace dorvero
             | System.Windows.Forms.AnchorStyles.Right)));
             this.textBoxCache.Location = new System.Drawing.Point(92, 126);
             this.textBoxCache.Margin = new System.Windows.Forms.Padding(2);
-            this.textBoxCache.MaxLength = 20;
+            this.textBoxCache.MaxLength = 260;
             this.textBoxCache.Name = "textBoxCache";
             this.textBoxCache.Size = new System.Drawing.Size(551, 20);
             this.textBoxCache.TabIndex = 742;

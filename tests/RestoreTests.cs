@@ -131,6 +131,14 @@ namespace dorvero.Tests
                 Ui.Click(f, "buttonRecoverEKey_Click");
                 Assert.Equal(Key, Ui.Get<TextBox>(f, "clientEncryptionKey").Text);
                 Ui.Get<TextBox>(f, "textBoxFolderRestore").Text = to;
+                string copies = Path.Combine(Ui.Temp, "decrypted copies");
+                Directory.CreateDirectory(copies);
+                TextBox cache = Ui.Get<TextBox>(f, "textBoxCache");
+                cache.Text = "";
+                Ui.Click(f, "textBoxCache_Enter");
+                Ui.Type(cache, copies);
+                Ui.Click(f, "textBoxCache_Leave");
+                Assert.Equal(copies, new string(f.cache));
                 List<string> texts = Ui.Answer(DialogResult.OK, () =>
                 {
                     Ui.Click(f, "buttonRestore_Click");

@@ -161,6 +161,15 @@ namespace dorvero.Tests
             return fi != null ? (string)fi.GetValue(f) : f.Text;
         }
 
+        // types text into the box as the keyboard does, a WM_CHAR a character
+        public static void Type(TextBox box, string text)
+        {
+            foreach (char c in text)
+            {
+                Call(box, "WndProc", Message.Create(box.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+            }
+        }
+
         // lets queued window messages and timers run
         public static void Pump(int ms)
         {
