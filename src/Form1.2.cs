@@ -63,7 +63,7 @@ namespace dorvero
         }
 
         // releases the timers and the other components when the form is disposed
-        private void bbs()
+        private void disposeComponents()
         {
             if (components != null)
             {
@@ -1889,10 +1889,8 @@ namespace dorvero
                 myMenu.MenuItems.Add(new MenuItem("Copy", popUpMenuClickErrors));
 
 
-                Point pc = e.Location;
-
                 // e.Location is relative to the list view, so the menu opens at the cursor.
-                myMenu.Show(listViewErrors, pc);
+                myMenu.Show(listViewErrors, e.Location);
             }
 
         }
@@ -1922,24 +1920,24 @@ namespace dorvero
         
         }
 
-        protected override void Dispose(bool flags)
+        protected override void Dispose(bool disposing)
         {
-            if (flags)
+            if (disposing)
             {
-                // The finally block makes base.Dispose run even if bbs throws; bbs runs only on
-                // explicit disposal, never from a finalizer.
+                // The finally block makes base.Dispose run even if disposeComponents throws;
+                // disposeComponents runs only on explicit disposal, never from a finalizer.
                 try
                 {
-                    bbs();
+                    disposeComponents();
                 }
                 finally
                 {
-                    base.Dispose(flags);
+                    base.Dispose(disposing);
                 }
             }
             else
             {
-                base.Dispose(flags);
+                base.Dispose(disposing);
             }
         }
     }

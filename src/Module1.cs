@@ -312,17 +312,17 @@ namespace dorvero
 
         // restores the selections saved in the vault's files.db under user_file_id
         // (restore_selections: path, subdirs) into restore_path, each selected file or folder under
-        // its own name; buffer is the log file to append to. Each file is decrypted into cache (the
+        // its own name; log_file is the log to append to. Each file is decrypted into cache (the
         // temp folder when none is set), then moved into place. Updates progress and stage, stops
         // when *cancel is set; returns the number of errors.
         public static int restoreFiles(long user_file_id, bool flag_overwrite, bool flag_restore_all_file_versions,
-                                       int flag_restore_before_after, long before_after_time, char* vault, char* buffer,
+                                       int flag_restore_before_after, long before_after_time, char* vault, char* log_file,
                                        sbyte* password, char* account, char* restore_path, char* stage, int* cancel)
         {
             restorestruct r;
             List<object[]> jobs = new List<object[]>();
             string dir = new string(vault);
-            string log = new string(buffer);
+            string log = new string(log_file);
             string to = new string(restore_path);
             string key = new string(password, 0, strlen(password), System.Text.Encoding.UTF8);
             string copies = cache != null && new string(cache).Trim() != "" ? new string(cache) : Path.GetTempPath();

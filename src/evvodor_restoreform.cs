@@ -18,7 +18,7 @@ namespace dorvero
         public bool restoring = false;   // restoring
         public int tick = 0;    // counts the number of timer ticks
         public unsafe char* vault;    // vault name (long path)
-        public unsafe char* cache;    // where downlowaded copies of files are put
+        public unsafe char* cache;    // where downloaded copies of files are put
         public unsafe char* meta;    // just outside vault
         public unsafe char* settings;    // just outside vault    
         public unsafe char* buffer;   // store output message to outside world
@@ -489,7 +489,6 @@ namespace dorvero
                     // Calls nest. Each wait(true) must be paired with a wait(false), and the
                     // normal cursor comes back only when the count drops to zero.
                     Module1.wait_count++;
-                    Cursor tempCursor = this.Cursor;
                     Cursor.Current = Cursors.WaitCursor;
                 }
                 else
@@ -502,7 +501,6 @@ namespace dorvero
                     }
                     if (Module1.wait_count == 0)
                     {
-                        Cursor tempCursor = this.Cursor;
                         Cursor.Current = Cursors.Default;
                     }
                 }
@@ -582,9 +580,8 @@ namespace dorvero
             // tell user it's over
             if (p->backedfiles_errors != 0)
             {
-                int errs = p->backedfiles_errors;
                 MessageBox.Show("Restoration for account " + (new String(account)) + " completed with " +
-                                errs + " errors.  Please see log for details."
+                                p->backedfiles_errors + " errors.  Please see log for details."
                               , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
@@ -690,8 +687,8 @@ namespace dorvero
                 // ignored.
                 if (*(UInt16*)drag_restore != 0)
                 {
-                    char* p = (char*)drag_restore;
-                    char* p2 = (char*)drag_restore;
+                    char* p = drag_restore;
+                    char* p2 = drag_restore;
                     while (*(UInt16*)p2 != 0)
                     {
                         p2++;
@@ -702,11 +699,11 @@ namespace dorvero
                     if (*(UInt16*)(p + (p2 - p - 1)) == Path.DirectorySeparatorChar)
                     {
                         // user is selecting a folder, so select subfolders too
-                        listViewRestoreSelections_Add((char*)drag_restore, true);
+                        listViewRestoreSelections_Add(drag_restore, true);
                     }
                     else
                     {
-                        listViewRestoreSelections_Add((char*)drag_restore, false);
+                        listViewRestoreSelections_Add(drag_restore, false);
                     }
                     *(UInt16*)drag_restore = 0;
 

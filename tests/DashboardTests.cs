@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,7 +33,8 @@ namespace dorvero.Tests
             Backup("BETA", "PC2", "Trial", "BrandB", "G2", b);
             Form1 f = new Form1();
             // handles as on screen: the lists sort and select, the tabs raise their events
-            IntPtr handle = Ui.Get<TabControl>(f, "tabControlDash").Handle + Ui.Get<ListView>(f, "listViewOverview").Handle.ToInt32();
+            _ = Ui.Get<TabControl>(f, "tabControlDash").Handle;
+            _ = Ui.Get<ListView>(f, "listViewOverview").Handle;
             Ui.Click(f, "button1_Click");
             return f;
         }
@@ -76,11 +78,11 @@ namespace dorvero.Tests
                 Ui.Get<CheckBox>(f, "checkBoxTrialStatus1").Checked = true;
 
                 ComboBox brand = Ui.Get<ComboBox>(f, "comboBoxBrand");
-                Assert.Equal(new object[] { "*", "BrandA", "BrandB" }, new List<object>(brand.Items.Cast()).ToArray());
+                Assert.Equal(new object[] { "*", "BrandA", "BrandB" }, brand.Items.Cast<object>());
                 brand.SelectedItem = "BrandB";
                 Assert.Equal(new[] { "BETA/PC2 Backup 900" }, Rows(f, "listViewOverview"));
                 Ui.Get<RadioButton>(f, "radioButtonGroup1").Checked = true;
-                Assert.Equal(new object[] { "*", "G1", "G2" }, new List<object>(brand.Items.Cast()).ToArray());
+                Assert.Equal(new object[] { "*", "G1", "G2" }, brand.Items.Cast<object>());
                 brand.SelectedItem = "G1";
                 Assert.Equal(new[] { "ALPHA/PC1 Restore 77" }, Rows(f, "listViewOverview"));
             }
@@ -198,17 +200,6 @@ namespace dorvero.Tests
                 Assert.Equal(3, lines.Length);
                 Assert.StartsWith("\"Last Update\",\"Account\",\"Computer\",\"Operation\"", lines[0]);
                 Assert.Contains("\"BETA\",\"PC2\",\"Backup\",\"100\",\"Done\",\"900\",\"0\"", lines[1]);
-            }
-        }
-    }
-
-    static class ItemsExtension
-    {
-        public static IEnumerable<object> Cast(this ComboBox.ObjectCollection items)
-        {
-            foreach (object o in items)
-            {
-                yield return o;
             }
         }
     }

@@ -15,7 +15,7 @@ namespace dorvero.Tests
         static readonly string V1 = "first version of a", V2 = "second version of a, longer";
         string accountFolder, vault, source;
 
-        // a vault in the contract's format: the folder "source" (a.txt, sub/b.txt, sub/c.txt) backed up on
+        // a vault in the backup client's format: the folder "source" (a.txt, sub/b.txt, sub/c.txt) backed up on
         // 2026-01-01 10:00 and again on 2026-01-02 10:00 with a.txt changed
         public RestoreTests()
         {
